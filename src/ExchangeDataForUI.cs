@@ -31,6 +31,7 @@ namespace PQA_content
         public static DataTable dtable_markers_for_scroll { get; set; } // таблица с отметками событий - для функции прокрутки и нахождения номера последнего интервала
         public static DataTable dtable_Kq { get; set; } // таблица Iп/Iн
         public static DataTable dtable_log { get; set; } // таблица для чтения журнала событий в txt-файле
+        public static DataTable dtable_special_days { get; set; } // таблица особых дней
     }
    
     /// <summary>

@@ -9,9 +9,6 @@ using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using OfficeOpenXml.Drawing.Chart;
 using System.Drawing.Imaging;
-using PQA_content.Modules;
-using PQA_content.Programs;
-using static PQA_content.ReadDataFromFiles;
 using PQA_content.Properties;
 using Npgsql;
 

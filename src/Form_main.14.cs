@@ -5,11 +5,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Device;
-using PQA_main;
-using EventHandler;
-using DAL.Entity;
-using DAL;
 using Npgsql;
 
 

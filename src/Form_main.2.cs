@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using System.Data;
 
-using PQA_content.FormatFiles;
 
 using OfficeOpenXml;
 using OfficeOpenXml.Style;

@@ -572,6 +572,7 @@ namespace PQA_content
             this.tabPage3.Controls.Add(this.groupBox_average_interval_for_statistic);
             this.tabPage3.Controls.Add(this.groupBox7);
             this.tabPage3.Controls.Add(this.groupBox26);
+            this.tabPage3.Controls.Add(this.dataGridView_settings_special_days);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -579,6 +580,19 @@ namespace PQA_content
             this.tabPage3.TabIndex = 0;
             this.tabPage3.Text = "Расчет";
             this.tabPage3.UseVisualStyleBackColor = true;
+            // 
+            // dataGridView_settings_special_days
+            // 
+            this.dataGridView_settings_special_days.AllowUserToAddRows = false;
+            this.dataGridView_settings_special_days.AllowUserToDeleteRows = false;
+            this.dataGridView_settings_special_days.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.dataGridView_settings_special_days.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_settings_special_days.Location = new System.Drawing.Point(378, 230);
+            this.dataGridView_settings_special_days.Name = "dataGridView_settings_special_days";
+            this.dataGridView_settings_special_days.ReadOnly = true;
+            this.dataGridView_settings_special_days.RowHeadersVisible = false;
+            this.dataGridView_settings_special_days.Size = new System.Drawing.Size(362, 126);
+            this.dataGridView_settings_special_days.TabIndex = 38;
             // 
             // groupBox_average_interval_for_statistic
             // 

@@ -210,6 +210,7 @@ namespace PQA_content
             this.tabPage5.ResumeLayout(false);
             this.tabPage5.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_day_dU)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_settings_special_days)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_alldays_dU)).EndInit();
             this.tabPage6.ResumeLayout(false);
             this.groupBox34.ResumeLayout(false);
@@ -345,8 +346,6 @@ namespace PQA_content
         private System.Windows.Forms.Label label160;
         private System.Windows.Forms.Label label161;
         private System.Windows.Forms.PictureBox pictureBox_mode;
-        private System.Windows.Forms.TextBox textBox_mode;
         private System.Windows.Forms.Label label163;
-        private System.Windows.Forms.DateTimePicker dateTimePicker_select_time;
     }
 }
