@@ -18,9 +18,9 @@ namespace PQA_content.ReadDataFromFiles
         public string path_for_open_data;
 
         /// <summary>
-        /// The channel or group chosen on the events tab. It does not pick the file: the writer
-        /// puts every channel of one kind into the same file, under the folder of the kind, so
-        /// every channel is read and shown in the "Канал" column.
+        /// The channel chosen on the events tab: 0 keeps every channel (impulses and the export
+        /// always pass 0), k keeps channel k - 1. The writer puts every channel of one kind into
+        /// the same file, so the channel only filters the rows.
         /// </summary>
         public int group_events;
         public int type_events;
@@ -108,6 +108,7 @@ namespace PQA_content.ReadDataFromFiles
                     while (reader.BaseStream.Position != reader.BaseStream.Length)
                     {
                         object[] row = new object[columns_names[type_events].Length];
+                        int channel = -1;
 
                         // Every record starts with the Int32 id, which is not shown, and the
                         // Double timestamp in milliseconds since 1970-01-01.
@@ -123,7 +124,8 @@ namespace PQA_content.ReadDataFromFiles
                         {
                             // 32 bytes: id, dt, channel, depth or overvoltage factor, threshold,
                             // duration, reference voltage.
-                            row[1] = ChannelName(reader.ReadInt32());
+                            channel = reader.ReadInt32();
+                            row[1] = ChannelName(channel);
                             row[2] = (float)Math.Round(reader.ReadSingle(), 3);
                             row[3] = (float)Math.Round(reader.ReadSingle(), 3);
                             row[4] = reader.ReadInt32();
@@ -135,7 +137,8 @@ namespace PQA_content.ReadDataFromFiles
                             // 44 bytes: id, dt, channel, instantaneous and rms depth,
                             // instantaneous and rms threshold, duration, reference voltage,
                             // reliability.
-                            row[1] = ChannelName(reader.ReadInt32());
+                            channel = reader.ReadInt32();
+                            row[1] = ChannelName(channel);
                             for (int i = 2; i < 6; i++)
                             {
                                 row[i] = (float)Math.Round(reader.ReadSingle(), 3);
@@ -154,6 +157,10 @@ namespace PQA_content.ReadDataFromFiles
                             }
                         }
 
+                        if (group_events > 0 && channel != group_events - 1)
+                        {
+                            continue;
+                        }
                         DataTables_for_DataGrids.dtable.Rows.Add(row);
                     }
                 }

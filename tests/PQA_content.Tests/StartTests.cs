@@ -8,6 +8,7 @@ namespace PQA_content.Tests
         [Fact]
         public void LoadFillsSelectorsHidesDialogsAndRestoresSettings()
         {
+            Properties.Settings.Default.path_save_data = "/tmp/pqa-start-data";
             Properties.Settings.Default.path_export_data = "/tmp/pqa-start-export";
             Properties.Settings.Default.panel_connections = "Ресурс-PQA/7/127.0.0.1/1";
             Properties.Settings.Default.Save();
