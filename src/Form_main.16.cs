@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using Npgsql;
 using PQA_content.ReadDataFromDB_SaveToBinaryFiles;
 
 namespace PQA_content
@@ -139,6 +142,29 @@ namespace PQA_content
 
             comboBox_groups_parameters_energy.DataSource = new[] { "Wa, Wr", "Wa(1), Wr(1)", "Wa1, Wr1" };
 
+            // Строки таблиц нормирования: строка j - j-я фазная граница 0012/0013 (δU, δU(1), δU(+), δU(-)
+            // по пределам), в таблицах гармоник строка 0 - нормально, 1 - предельно допустимые значения
+            foreach (DataGridView grid in new DataGridView[] { dataGridView_alldays_dU, dataGridView_day_dU })
+            {
+                foreach (string name_bU in new[] { "δU", "δU(1)", "δU(+)", "δU(-)" })
+                {
+                    foreach (string name_limit in new[] { "пред. верх.", "норм. верх.", "норм. нижн.", "пред. нижн." })
+                    {
+                        grid.Rows[grid.Rows.Add()].HeaderCell.Value = name_bU + " " + name_limit;
+                    }
+                }
+            }
+            for (int order = 1; order <= 50; order++)
+            {
+                if (order > 1) dataGridView_harmonics.Columns.Add("harmonic_" + order, order.ToString());
+                dataGridView_interharmonics.Columns.Add("interharmonic_" + order, order.ToString());
+            }
+            foreach (DataGridView grid in new DataGridView[] { dataGridView_harmonics, dataGridView_interharmonics })
+            {
+                grid.Rows[grid.Rows.Add()].HeaderCell.Value = "норм.";
+                grid.Rows[grid.Rows.Add()].HeaderCell.Value = "пред.";
+            }
+
             // 0 - текущие настройки, больше 0 - настройки выбранного интервала статистики
             comboBox_select_settings_PKE.DataSource = new[] { "Текущие", "Архивные" };
             comboBox_select_datetime_PKE.Visible = false;
@@ -199,20 +225,90 @@ namespace PQA_content
         {
         }
 
+        /// <summary>
+        /// Lists the monitoring points of the active analyser from its maintenance database and
+        /// opens the dialog that asks for the point, the name and the comment.
+        /// </summary>
         private void toolStripMenuItem_request_readsystem_Click(object sender, EventArgs e)
         {
+            if (Flags.flag_existence_numb_and_ip == false)
+            {
+                MessageBox.Show("Не выбран измеритель !!!");
+                return;
+            }
+            try
+            {
+                DataTable points = new DataTable();
+                using (NpgsqlConnection connection = new NpgsqlConnection("Server=" + textBox_activeIP.Text + ";Port=5432;UID=postgres;Password=YOUR_DB_PASSWORD;Database=postgres;"))
+                {
+                    new NpgsqlDataAdapter("select name, database_name, software_version from monitoring_points order by name", connection).Fill(points);
+                }
+                ExchangeDataForUI.monitoring_point_for_comboBox = points.Rows.Cast<DataRow>().Select(row => row["name"].ToString()).ToArray();
+                ExchangeDataForUI.monitoring_point_list_for_request = points.Rows.Cast<DataRow>().Select(row => row["database_name"].ToString()).ToArray();
+                // Версия ПО прибора одна для всех точек контроля
+                ExchangeDataForUI.software_version_device = points.Rows[0]["software_version"].ToString().Split('.').Select(part => Convert.ToInt32(part)).ToArray();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Не прочитано, WEB-сервер PQA не отвечает");
+                return;
+            }
+            comboBox_monitoring_points.DataSource = ExchangeDataForUI.monitoring_point_for_comboBox;
+            textBox_input_infoTK_name.Text = comboBox_monitoring_points.Text;
+            textBox_input_infoTK_comment.Text = "";
+            tabControl_mainmenu.SelectedIndex = 0;
+            groupBox_dialog_info_TK.Visible = true;
         }
 
         private void comboBox_monitoring_points_DropDownClosed(object sender, EventArgs e)
         {
+            // Наименование присоединения по умолчанию - имя выбранной точки контроля
+            textBox_input_infoTK_name.Text = comboBox_monitoring_points.Text;
         }
 
+        /// <summary>
+        /// Reads the settings of the chosen point into a new data folder (the temp folder in
+        /// online mode) and shows them on the settings tabs.
+        /// </summary>
         private void button_dialog_info_TK_OK_Click(object sender, EventArgs e)
         {
+            groupBox_dialog_info_TK.Visible = false;
+            ExchangeDataForUI.text_infoTK_name = textBox_input_infoTK_name.Text;
+            ExchangeDataForUI.text_infoTK_comment = textBox_input_infoTK_comment.Text;
+
+            DataStatusString.text_textBox_perform_operation = "Чтение системных данных";
+            DataStatusString.text_textBox_status_operation = "Выполнение";
+            UpdateStatusString();
+
+            bool temp_files = textBox_mode.Text == "0";
+            string path_save = temp_files ? System.IO.Path.GetTempPath() + "\\PQA content\\Temp_data" : Paths.path_for_save_data;
+            int attempts = Convert.ToInt32(dataGridView_connections.Rows[dataGridView_connections.SelectedCells[0].RowIndex].Cells[3].Value);
+            read_data_and_save = new ReadDataAndSaveToFile(textBox_activenumber.Text, textBox_activeIP.Text, path_save,
+                ExchangeDataForUI.monitoring_point_list_for_request[comboBox_monitoring_points.SelectedIndex], attempts, true, temp_files);
+            read_data_and_save.RecordAndSaveToFile_service_information(path_save, string.Format("{0:yyyy.MM.dd HH.mm.ss}", DateTime.Now), "settings", "", 0);
+            read_data_and_save.ReadDataAndSaveToFile_settings();
+
+            if (ExceptionReadData.status_exception_read_error)
+            {
+                Paths.path_for_open_data = Paths.path_for_open_read_and_save_settings;
+                Flags.flag_read_system_data = true;
+                comboBox_select_settings_PKE.SelectedIndex = 0;
+                comboBox_select_datetime_PKE.Visible = false;
+                label_select_datetime_PKE.Visible = false;
+                ReadDataWithFile_settings_OutputToForm();
+                tabControl_mainmenu.SelectedIndex = 1;
+                DataStatusString.text_textBox_status_operation = "Выполнено";
+            }
+            else
+            {
+                DataStatusString.text_textBox_status_operation = "Ошибка";
+            }
+            UpdateStatusString();
         }
 
         private void button_dialog_info_TK_cancel_Click(object sender, EventArgs e)
         {
+            groupBox_dialog_info_TK.Visible = false;
         }
 
         private void toolStripMenuItem_request_readarchive_Click(object sender, EventArgs e)

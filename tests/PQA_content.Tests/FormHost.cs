@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -32,6 +34,29 @@ namespace PQA_content.Tests
         public static void Click(Form_main form, string handler)
         {
             Call(form, handler, form, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Runs the action, answers OK to every message box it shows and returns their texts.
+        /// </summary>
+        public static List<string> Answering(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                        box.DialogResult = DialogResult.OK;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace PQA_content.Tests
             {
                 Assert.False(FormHost.Get<GroupBox>(form, "groupBox_dialog_connection").Visible);
                 Assert.False(FormHost.Get<GroupBox>(form, "groupBox_dialog_read_archive").Visible);
-                Assert.NotEqual(0, FormHost.Get<ComboBox>(form, "comboBox_select_parametrs_statistics_U").Items.Count);
+                Assert.Equal(4, FormHost.Get<ComboBox>(form, "comboBox_select_parametrs_statistics_U").Items.Count);
                 Assert.Equal("/tmp/pqa-start-export", Paths.path_for_export_data);
                 Assert.Equal("127.0.0.1", FormHost.Get<DataGridView>(form, "dataGridView_connections").Rows[0].Cells[2].Value);
             }
