@@ -367,9 +367,9 @@ namespace PQA_content
                 }
             }catch(Exception)
             {
-                Application.Exit();
             }
-            Application.Exit();
+            // The window is already closing, which ends the application; calling
+            // Application.Exit here raises this event again (endlessly under Mono).
         }
 
         private void checkBox_chart_0_CheckedChanged(object sender, EventArgs e)

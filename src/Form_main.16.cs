@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Npgsql;
 using PQA_content.ReadDataFromDB_SaveToBinaryFiles;
@@ -16,6 +17,9 @@ namespace PQA_content
         private ExportToExcel export_to_excel_setdata;
         private string namedata_for_export_excel_set_data;
         private ReadDataAndSaveToFile read_data_and_save;
+        // Каталог и имя папки последнего чтения системных данных: архивы дописываются в нее же
+        private string path_folder_read_data;
+        private string name_folder_read_data;
 
         // Подгруппы архивов по группам: 0 - основные, 1 - гармоники, 2 - интергармоники.
         // Индекс подгруппы + 1 - третья цифра ключа файла (ReadIntervals, ReadDataAndSaveToFile_intervals).
@@ -221,8 +225,23 @@ namespace PQA_content
             }
         }
 
+        /// <summary>
+        /// Opens a saved data folder in the work-with-files mode and shows its settings and data.
+        /// </summary>
         private void ToolStripMenuItem_file_open_Click(object sender, EventArgs e)
         {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = Paths.path_for_save_data })
+            {
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                ToolStripMenuItem_fileswork_Click(sender, e);
+                Paths.path_for_open_data = dialog.SelectedPath;
+            }
+            ReadDataWithFile_settings_OutputToForm();
+            Flags.flag_availability_of_data = true;
+            ReadDataWithFile_service();
         }
 
         /// <summary>
@@ -281,11 +300,12 @@ namespace PQA_content
             UpdateStatusString();
 
             bool temp_files = textBox_mode.Text == "0";
-            string path_save = temp_files ? System.IO.Path.GetTempPath() + "\\PQA content\\Temp_data" : Paths.path_for_save_data;
+            path_folder_read_data = temp_files ? System.IO.Path.GetTempPath() + "\\PQA content\\Temp_data" : Paths.path_for_save_data;
+            name_folder_read_data = string.Format("{0:yyyy.MM.dd HH.mm.ss}", DateTime.Now);
             int attempts = Convert.ToInt32(dataGridView_connections.Rows[dataGridView_connections.SelectedCells[0].RowIndex].Cells[3].Value);
-            read_data_and_save = new ReadDataAndSaveToFile(textBox_activenumber.Text, textBox_activeIP.Text, path_save,
+            read_data_and_save = new ReadDataAndSaveToFile(textBox_activenumber.Text, textBox_activeIP.Text, path_folder_read_data,
                 ExchangeDataForUI.monitoring_point_list_for_request[comboBox_monitoring_points.SelectedIndex], attempts, true, temp_files);
-            read_data_and_save.RecordAndSaveToFile_service_information(path_save, string.Format("{0:yyyy.MM.dd HH.mm.ss}", DateTime.Now), "settings", "", 0);
+            read_data_and_save.RecordAndSaveToFile_service_information(path_folder_read_data, name_folder_read_data, "settings", "", 0);
             read_data_and_save.ReadDataAndSaveToFile_settings();
 
             if (ExceptionReadData.status_exception_read_error)
@@ -313,14 +333,115 @@ namespace PQA_content
 
         private void toolStripMenuItem_request_readarchive_Click(object sender, EventArgs e)
         {
+            if (Flags.flag_read_system_data == false)
+            {
+                MessageBox.Show("Сначала прочитайте системные данные !!!");
+                return;
+            }
+            tabControl_mainmenu.SelectedIndex = 0;
+            groupBox_dialog_read_archive.Visible = true;
         }
 
+        /// <summary>
+        /// Reads the chosen range into the folder of the last system-data read on a thread: the
+        /// PKE statistics, then day by day (days start at the test start time) the archives, the
+        /// frequency, flicker, energy and events that are ticked. In online mode only the
+        /// statistics are read here; each view reads its own day when shown. Read > Cancel stops
+        /// the read after the current part.
+        /// </summary>
         private void button_dialog_read_archive_ok_Click(object sender, EventArgs e)
         {
+            groupBox_dialog_read_archive.Visible = false;
+
+            DateTime datetime_begin = dateTimePicker_date_begin.Value.Date + dateTimePicker_time_begin.Value.TimeOfDay;
+            DateTime datetime_end = dateTimePicker_date_end.Value.Date + dateTimePicker_time_end.Value.TimeOfDay;
+            DateTime day_first = datetime_begin.Date + TimeSpan.Parse(textBox_time_start_tests.Text);
+            if (day_first > datetime_begin)
+            {
+                day_first = day_first.AddDays(-1);
+            }
+            int number_of_dates = 0;
+            while (day_first.AddDays(number_of_dates) < datetime_end)
+            {
+                number_of_dates++;
+            }
+
+            // Код чтения интервала: среднее, минимум, максимум (ReadDataAndSaveToFile_intervals)
+            int[] codes_interval = { 0, 2, 5, 3, 6, 4, 7, 1 };
+            CheckBox[,] checkBoxes_interval =
+            {
+                { checkBox_dialog_read_archive_average1, checkBox_dialog_read_archive_min1, checkBox_dialog_read_archive_max1 },
+                { checkBox_dialog_read_archive_average2, checkBox_dialog_read_archive_min2, checkBox_dialog_read_archive_max2 },
+                { checkBox_dialog_read_archive_average3, checkBox_dialog_read_archive_min3, checkBox_dialog_read_archive_max3 },
+                { checkBox_dialog_read_archive_average4, checkBox_dialog_read_archive_min4, checkBox_dialog_read_archive_max4 },
+                { checkBox_dialog_read_archive_average5, checkBox_dialog_read_archive_min5, checkBox_dialog_read_archive_max5 }
+            };
+            int[] full_interval = new int[5];
+            for (int i = 0; i < 5; i++)
+            {
+                full_interval[i] = codes_interval[(checkBoxes_interval[i, 0].Checked ? 1 : 0) + (checkBoxes_interval[i, 1].Checked ? 2 : 0) + (checkBoxes_interval[i, 2].Checked ? 4 : 0)];
+            }
+            bool read_statistics = checkBox_dialog_read_archive_PKE.Checked;
+            bool read_f = checkBox_dialog_read_archive_f.Checked;
+            bool read_Pslt = checkBox_dialog_read_archive_Pslt.Checked;
+            bool read_energy = checkBox_dialog_read_archive_energy.Checked;
+            bool read_events = checkBox_dialog_read_archive_events.Checked;
+            bool read_days = textBox_mode.Text == "1";
+
+            Flags.flag_readcancel_Click = false;
+            Flags.flag_read_and_save_archive_data = true;
+            pictureBox_load_data.Visible = true;
+            read_data_and_save.RecordAndSaveToFile_service_information(path_folder_read_data, name_folder_read_data, "archives",
+                string.Format("{0:yyyy.MM.dd HH:mm:ss}", day_first), number_of_dates);
+
+            Thread thread_read_archive = new Thread(() =>
+            {
+                if (read_statistics)
+                {
+                    DataStatusString.text_textBox_perform_operation = "Чтение статистики ПКЭ";
+                    DataStatusString.text_textBox_status_operation = "Выполнение";
+                    this.BeginInvoke(new MethodInvoker(UpdateStatusString));
+                    read_data_and_save.ReadDataAndSaveToFile_statistics(" WHERE dt_from >= '" + datetime_begin.ToString() + "'AND dt_from < '" + datetime_end.ToString() + "' order by id");
+                }
+                for (int i_day = 0; read_days && i_day < number_of_dates && Flags.flag_readcancel_Click == false; i_day++)
+                {
+                    DateTime day = day_first.AddDays(i_day);
+                    DataStatusString.text_textBox_perform_operation = "Чтение архивных данных - " + string.Format("{0:yyyy.MM.dd}", day);
+                    DataStatusString.text_textBox_status_operation = "Выполнение";
+                    this.BeginInvoke(new MethodInvoker(UpdateStatusString));
+
+                    DateTime day_begin = day < datetime_begin ? datetime_begin : day;
+                    DateTime day_end = day.AddDays(1) > datetime_end ? datetime_end : day.AddDays(1);
+                    string request_by_time = " WHERE dt >= " + "'" + day_begin.ToString() + "'" + "AND dt < " + "'" + day_end.ToString() + "'";
+                    string date_for_filename = string.Format("{0:yyyy.MM.dd}", day);
+
+                    read_data_and_save.ReadDataAndSaveToFile_intervals(full_interval[0], full_interval[1], full_interval[2], full_interval[3], full_interval[4], request_by_time, date_for_filename);
+                    read_data_and_save.ReadDataAndSaveToFile_other(request_by_time, date_for_filename, read_f, read_Pslt, read_energy);
+                    if (read_events)
+                    {
+                        read_data_and_save.ReadDataAndSaveToFile_events(request_by_time, date_for_filename);
+                    }
+                }
+
+                this.BeginInvoke(new Action(() =>
+                {
+                    pictureBox_load_data.Visible = false;
+                    Flags.flag_read_and_save_archive_data = false;
+                    Paths.path_for_open_data = Paths.path_for_open_read_and_save_settings;
+                    Flags.flag_availability_of_data = true;
+                    ReadDataWithFile_service();
+                    DataStatusString.text_textBox_perform_operation = "Чтение архивных данных";
+                    DataStatusString.text_textBox_status_operation = Flags.flag_readcancel_Click ? "Прервано" : "Выполнено";
+                    UpdateStatusString();
+                }));
+            });
+            thread_read_archive.IsBackground = true;
+            thread_read_archive.Start();
         }
 
         private void button_dialog_read_archive_cancel_Click(object sender, EventArgs e)
         {
+            groupBox_dialog_read_archive.Visible = false;
         }
 
         private void CreateFolderSaveData_default(bool create)

@@ -935,7 +935,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     else if (key_temp_file == "030") aver_min_max = 2;
                     else aver_min_max = 0;
                     ReadDataFromDB(active_ip_address_device, sql_fields_frequency_type_min_max_for_graph[key_temp_file], tblnames_frequency_min_max_for_graph[key_temp_file], parametr_orderby, "004", (key_tablename) + " (" + datetime_for_filename + ").da", aver_min_max, all_harm_interharm);
-                    if (key_temp_file == "010")
+                    if (key_temp_file != "000")
                     {
                         key_tablename = "6000";
                         aver_min_max = 0;
@@ -1047,7 +1047,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     else aver_min_max = 0;
                     ReadDataFromDB(active_ip_address_device, sql_fields_energy_type_min_max_for_graph[key_temp_file], tblnames_energy_min_max_for_graph[key_temp_file], parametr_orderby, "004", (key_tablename) + " (" + datetime_for_filename + ").da", aver_min_max, all_harm_interharm);
                     key_tablename = "6300";
-                    ReadDataFromDB(active_ip_address_device, sql_fields_energy_type_min_max_for_graph["300"], tblnames_energy_min_max_for_graph["300"], parametr_orderby, "004", (key_tablename) + " (" + datetime_for_filename + ").da", aver_min_max, all_harm_interharm);
+                    ReadDataFromDB(active_ip_address_device, sql_fields_energy_type_min_max_for_graph["300"], tblnames_energy_min_max_for_graph["300"], parametr_orderby, "004", (key_tablename) + " (" + datetime_for_filename + ").da", 0, all_harm_interharm);
                 }
                 // появиться в 6-ой ревизии ПО
                 if ((ExchangeDataForUI.software_version_device[0] >= 1) && (ExchangeDataForUI.software_version_device[1] >= 6))
@@ -1284,7 +1284,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
         {
             string path_temp_data = System.IO.Path.GetTempPath() + "\\PQA content\\Temp_data";
             int index = path_for_save_data.IndexOf("РЕСУРС-PQA");
-            string short_filename = path_for_save_data.Substring(index, 41);
+            string short_filename = path_for_save_data.Substring(index).Split('\\')[0];
             string[] tmp_folders= new string[3] { "003", "004", "005" };
             for (int i = 0; i != 3; i++)
             {

@@ -118,12 +118,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 series.Points.DataBind(rows ?? new object[0], series.XValueMember, series.YValueMembers, null);
             }
-            Invalidate();
         }
 
+        /// <summary>As the chart does, a set DataSource is bound again before each drawing.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (DataSource != null) DataBind();
             List<double> values = Series.SelectMany(s => s.Points).Select(p => p.YValue).Where(v => !double.IsNaN(v)).ToList();
             if (values.Count == 0) return;
             double min = Math.Min(values.Min(), 0), max = Math.Max(values.Max(), min + 1e-9);

@@ -9,10 +9,10 @@ namespace PQA_content.Tests
     /// </summary>
     public class SystemDataTests
     {
-        internal static Form_main StartWithAnalyser(string ip)
+        internal static Form_main StartWithAnalyser(string ip, string number = "21010001")
         {
             Properties.Settings.Default.path_save_data = Path.Combine(Path.GetTempPath(), "pqa-tests-data");
-            Properties.Settings.Default.panel_connections = "Ресурс-PQA/21010001/" + ip + "/1";
+            Properties.Settings.Default.panel_connections = "Ресурс-PQA/" + number + "/" + ip + "/1";
             return FormHost.Start();
         }
 
