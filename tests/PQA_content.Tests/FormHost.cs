@@ -46,9 +46,9 @@ namespace PQA_content.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                        texts.Add(box.GetType().Name == "MessageBoxForm" ? (string)box.GetType().GetField("msgbox_text", Any).GetValue(box) : box.Text);
                         box.DialogResult = DialogResult.OK;
                         box.Close();
                     }
