@@ -127,7 +127,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (DataSource != null) DataBind();
             List<double> values = Series.SelectMany(s => s.Points).Select(p => p.YValue).Where(v => !double.IsNaN(v)).ToList();
             if (values.Count == 0) return;
-            double min = Math.Min(values.Min(), 0), max = Math.Max(values.Max(), min + 1e-9);
+            bool from_zero = ChartAreas.Count == 0 || ChartAreas[0].AxisY.IsStartedFromZero;
+            double min = from_zero ? Math.Min(values.Min(), 0) : values.Min(), max = Math.Max(values.Max(), min + 1e-9);
             Rectangle area = Rectangle.Inflate(ClientRectangle, -10, -10);
             foreach (Series series in Series)
             {
