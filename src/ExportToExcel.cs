@@ -806,7 +806,7 @@ namespace PQA_content
                 // ---Несимметрия
                 list_ky2.Cells[2, 8].Value = list_pqe.Cells[18, 15].Value;
                 // ---Несинусоидальность
-                list_ny.Cells[2, 8].Value = list_pqe.Cells[18, 15].Value;
+                list_ny.Cells[2, 8].Value = list_pqe.Cells[19, 15].Value;
                 // ---Гармоники
                 list_harmonics.Cells[2, 8].Value = list_pqe.Cells[19, 15].Value;
                 // ---Интергармоники

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -444,12 +445,49 @@ namespace PQA_content
             groupBox_dialog_read_archive.Visible = false;
         }
 
-        private void CreateFolderSaveData_default(bool create)
+        /// <summary>
+        /// Creates the data and export folders and, with copy_templates (Default was pressed, so the
+        /// template paths are the default ones), puts the templates shipped in the program's folder
+        /// Templates where those paths point, replacing older copies.
+        /// </summary>
+        private void CreateFolderSaveData_default(bool copy_templates)
         {
+            Directory.CreateDirectory(Paths.path_for_save_data);
+            Directory.CreateDirectory(Paths.path_for_export_data);
+            if (copy_templates)
+            {
+                foreach (string template in new[] { Paths.path_and_filename_template_export_PKE, Paths.path_and_filename_template_export_PKE_data, Paths.path_and_filename_template_export_PKE_data_chart })
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(template));
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", Path.GetFileName(template)), template, true);
+                }
+            }
         }
 
+        /// <summary>
+        /// Names the data set after the view shown in dataGridView_data_archives: the selected tabs
+        /// with the texts of their lists, from left to right, and the date (not for the statistics),
+        /// e.g. "Архив (10 мин) - Усредненные значения - Основные - Напряжения - U - 2026.12.01".
+        /// </summary>
         private void CreateNamedataFor_ExportToExcelSetData()
         {
+            List<string> names = new List<string>();
+            for (Control page = tabControl_archive_data.SelectedTab; page != null; )
+            {
+                names.Add(page.Text);
+                Control page_next = null;
+                foreach (Control control in page.Controls.Cast<Control>().OrderBy(item => item.Left))
+                {
+                    if (control is TabControl) page_next = ((TabControl)control).SelectedTab;
+                    if (control is ComboBox && control.Visible) names.Add(control.Text);
+                }
+                page = page_next;
+            }
+            if (tabControl_archive_data.SelectedIndex != 0)
+            {
+                names.Add(string.Format("{0:yyyy.MM.dd}", dateTimePicker_select_date.Value));
+            }
+            namedata_for_export_excel_set_data = string.Join(" - ", names);
         }
     }
 }
