@@ -27,7 +27,7 @@ namespace PQA_content.Tests
             FormHost.Click(form, "button_new_settings_ok_Click");
             FormHost.Click(form, "ToolStripMenuItem_fileswork_Click");
             SystemDataTests.ReadSystemData(form, 0);
-            FormHost.Answering(() => ArchiveTests.ReadArchive(form, all));
+            FormHost.Answering(() => ArchiveTests.ReadArchive(form, all, false));
             return form;
         }
 
