@@ -402,7 +402,9 @@ namespace PQA_content
                     DataStatusString.text_textBox_perform_operation = "Чтение статистики ПКЭ";
                     DataStatusString.text_textBox_status_operation = "Выполнение";
                     this.BeginInvoke(new MethodInvoker(UpdateStatusString));
-                    read_data_and_save.ReadDataAndSaveToFile_statistics(" WHERE dt_from >= '" + datetime_begin.ToString() + "'AND dt_from < '" + datetime_end.ToString() + "' order by id");
+                    read_data_and_save.datetime_begin_request = datetime_begin;
+                    read_data_and_save.datetime_end_request = datetime_end;
+                    read_data_and_save.ReadDataAndSaveToFile_statistics(" WHERE dt_from >= @datetime_begin AND dt_from < @datetime_end order by id");
                 }
                 for (int i_day = 0; read_days && i_day < number_of_dates && Flags.flag_readcancel_Click == false; i_day++)
                 {
@@ -411,9 +413,9 @@ namespace PQA_content
                     DataStatusString.text_textBox_status_operation = "Выполнение";
                     this.BeginInvoke(new MethodInvoker(UpdateStatusString));
 
-                    DateTime day_begin = day < datetime_begin ? datetime_begin : day;
-                    DateTime day_end = day.AddDays(1) > datetime_end ? datetime_end : day.AddDays(1);
-                    string request_by_time = " WHERE dt >= " + "'" + day_begin.ToString() + "'" + "AND dt < " + "'" + day_end.ToString() + "'";
+                    read_data_and_save.datetime_begin_request = day < datetime_begin ? datetime_begin : day;
+                    read_data_and_save.datetime_end_request = day.AddDays(1) > datetime_end ? datetime_end : day.AddDays(1);
+                    string request_by_time = " WHERE dt >= @datetime_begin AND dt < @datetime_end";
                     string date_for_filename = string.Format("{0:yyyy.MM.dd}", day);
 
                     read_data_and_save.ReadDataAndSaveToFile_intervals(full_interval[0], full_interval[1], full_interval[2], full_interval[3], full_interval[4], request_by_time, date_for_filename);

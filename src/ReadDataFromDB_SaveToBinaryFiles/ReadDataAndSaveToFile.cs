@@ -15,6 +15,9 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
         public string name_database;
         public int max_number_of_read_attempts;
         public bool temp_files;
+        // Значения параметров @datetime_begin и @datetime_end условий выборки по времени
+        public DateTime datetime_begin_request;
+        public DateTime datetime_end_request;
 
         string path_and_filename;
         string path_create_folder;
@@ -1240,6 +1243,8 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     NpgsqlConnection connection = new NpgsqlConnection("Server=" + ip_server + ";Port=" + port + ";UID=postgres;Password=YOUR_DB_PASSWORD;Database=" + name_database + ";");
                     connection.Open();
                     NpgsqlDataAdapter myCommand = new NpgsqlDataAdapter("select " + filds + " from " + table + paramert_reading_rows, connection);
+                    myCommand.SelectCommand.Parameters.AddWithValue("datetime_begin", datetime_begin_request);
+                    myCommand.SelectCommand.Parameters.AddWithValue("datetime_end", datetime_end_request);
 
                     DataSet myDataSet = new DataSet();
                     myDataSet.Reset();
