@@ -37,7 +37,7 @@ INSERT INTO settings VALUES (
     3, 150.0, -150.0, 16,             -- microsecond impulses: 625 kHz, +-150 V, prehistory
     '00:00:00', 1, '2026-12-01 00:00:00', 0, 1,  -- timestartday, calendar time, statisticstart, startmonth, days
     1, 0, 1, 5,                       -- exclude events / fast changes / non-full intervals, sync 10 min
-    1, 1, 1, 1,                       -- statistics use archive 1 for dU, asymmetry, harmonics, interharm.
+    1, 2, 1, 1,                       -- statistics use archive 1 for dU, harmonics, interharm., 2 for asymmetry
     1, 10, 2, 10, 3, 2, 2, 30,        -- f 10 s, Pst 10 min, Plt 2 h, energy 30 min (unit, count)
     1, 1, 3, 0, 1,                    -- state, operative unit/count, calibrate gain type/value
     '2026-12-01 00:00:00', '2026-12-03 00:00:00', 1);

@@ -102,6 +102,10 @@ namespace PQA_content.Tests
                 {
                     ExcelWorksheet frequency = report.Workbook.Worksheets["Частота"];
                     Assert.Equal("10 с", frequency.Cells["H2"].Value);
+                    // each sheet shows the averaging interval of its own quantity: the stand-in
+                    // takes the asymmetry from archive 2, the rest from archive 1
+                    Assert.Equal("30 мин", report.Workbook.Worksheets["Несимметрия"].Cells["H2"].Value);
+                    Assert.Equal("10 мин", report.Workbook.Worksheets["Несинусоидальность"].Cells["H2"].Value);
                     Assert.Equal("2026.12.01 00:00:00 (1)", frequency.Cells["C4"].Value);
                     Assert.Equal(f, Written(frequency, 5, 4, 2));
                     Assert.Equal(dip, Written(report.Workbook.Worksheets["Провалы"], 4, 4, 3));
