@@ -22,7 +22,7 @@ namespace PQA_content
         public const string toolStripMenuItem_set_data = "экспорт нескольких наборов отображаемых параметров в один файл";
         public const string toolStripMenuItem_setdata_begin = "создание файла и запись первого набора";
         public const string toolStripMenuItem_setdata_continue = "добавление отображаемого набора";
-        public const string toolStripMenuItem_setdata_end = "завершение набора и открытие файла";
+        public const string toolStripMenuItem_setdata_end = "завершение набора данных";
         public const string toolStripMenuItem_service = "настройки программы";
         public const string toolStripMenuItem_service_settings = "пути данных, экспорта и шаблонов, подсказки";
         public const string toolStripMenuItem_info = "версия программы";

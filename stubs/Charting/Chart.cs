@@ -47,8 +47,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : Collection<DataPoint>
     {
-        /// <summary>Adds a point for each item: X from xField, Y from yFields (the first one named).</summary>
+        internal Control Chart;
+
+        /// <summary>Binds the points, and the chart shows them, as the real one does.</summary>
         public void DataBind(IEnumerable dataSource, string xField, string yFields, string otherFields)
+        {
+            Bind(dataSource, xField, yFields);
+            Chart?.Invalidate();
+        }
+
+        /// <summary>Adds a point for each item: X from xField, Y from yFields (the first one named).</summary>
+        internal void Bind(IEnumerable dataSource, string xField, string yFields)
         {
             Clear();
             string yField = yFields.Split(',')[0].Trim();
@@ -78,8 +87,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
+    /// <summary>Adding or removing a series repaints the chart.</summary>
     public class SeriesCollection : Collection<Series>
     {
+        readonly Chart chart;
+
+        internal SeriesCollection(Chart chart) { this.chart = chart; }
+
+        protected override void InsertItem(int index, Series item)
+        {
+            item.Points.Chart = chart;
+            base.InsertItem(index, item);
+            chart.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            chart.Invalidate();
+        }
+
         public Series this[string name]
         {
             get { return this.First(s => s.Name == name); }
@@ -98,25 +125,40 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public Collection<ChartArea> ChartAreas { get; } = new Collection<ChartArea>();
         public Collection<Legend> Legends { get; } = new Collection<Legend>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
-        public object DataSource { get; set; }
+        public SeriesCollection Series { get; }
+        object data_source;
+
+        /// <summary>A new DataSource repaints the chart.</summary>
+        public object DataSource
+        {
+            get { return data_source; }
+            set { data_source = value; Invalidate(); }
+        }
 
         public Chart()
         {
             DoubleBuffered = true;
+            Series = new SeriesCollection(this);
         }
 
         public void BeginInit() { }
 
         public void EndInit() { }
 
-        /// <summary>Binds every series that names its members to DataSource.</summary>
+        /// <summary>Binds every series that names its members to DataSource and repaints.</summary>
         public void DataBind()
+        {
+            Bind();
+            Invalidate();
+        }
+
+        /// <summary>Binding alone, for OnPaint, which must not ask for another paint.</summary>
+        void Bind()
         {
             IEnumerable rows = DataSource is IListSource ? ((IListSource)DataSource).GetList() : DataSource as IEnumerable;
             foreach (Series series in Series.Where(s => s.YValueMembers != null))
             {
-                series.Points.DataBind(rows ?? new object[0], series.XValueMember, series.YValueMembers, null);
+                series.Points.Bind(rows ?? new object[0], series.XValueMember, series.YValueMembers);
             }
         }
 
@@ -124,7 +166,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (DataSource != null) DataBind();
+            if (DataSource != null) Bind();
             List<double> values = Series.SelectMany(s => s.Points).Select(p => p.YValue).Where(v => !double.IsNaN(v)).ToList();
             if (values.Count == 0) return;
             bool from_zero = ChartAreas.Count == 0 || ChartAreas[0].AxisY.IsStartedFromZero;

@@ -134,9 +134,13 @@ namespace PQA_content.Tests
                 DataGridView grid = Show(form, 2);
                 Assert.Equal(144, grid.Rows.Count);
                 Assert.Equal("228", Cell(grid, "2026.12.01 06:00:00", 1));
+                // The chart draws by itself: only the message loop runs, and it shows the ticked line.
                 var chart = FormHost.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(form, "chart1");
-                chart.Refresh();
+                Application.DoEvents();
                 Assert.Equal(144, chart.Series.Single().Points.Count);
+                FormHost.Get<CheckBox>(form, "checkBox_chart_1").Checked = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { 144, 144 }, chart.Series.Select(series => series.Points.Count));
 
                 FormHost.Get<TabControl>(form, "tabControl_archive_data_archive1").SelectedIndex = 1;
                 Assert.Equal("226.4", Cell(Show(form, 2), "2026.12.01 06:00:00", 1));
