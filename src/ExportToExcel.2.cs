@@ -726,7 +726,7 @@ namespace PQA_content
                 List_Nesimmetria.Cells[2, 8].Value
                     = List_PQA.Cells[18, 15].Value;
                 List_Nesinysoid.Cells[2, 8].Value
-                    = List_PQA.Cells[18, 15].Value;
+                    = List_PQA.Cells[19, 15].Value;
                 List_Garmonic.Cells[2, 8].Value
                     = List_PQA.Cells[19, 15].Value;
                 List_Integarmonic.Cells[2, 8].Value
@@ -742,6 +742,11 @@ namespace PQA_content
                 // ExportDataStatistics must run first.
                 DateTime begin = DateTime.Parse(List_PQA.Cells[13 + step, 4].Value.ToString());
                 DateTime end = DateTime.Parse(List_PQA.Cells[13 + step, 6].Value.ToString());
+                // The end is moved to the begin's time of day on its own date, so the day loops
+                // below can reach it. An end on the begin's date reads only the first day.
+                end = end.Date + begin.TimeOfDay;
+                if (end <= begin)
+                    end = begin.AddDays(1);
 
                 //частота
 
@@ -764,8 +769,8 @@ namespace PQA_content
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
-                        // This equality is exact, so end must fall on begin plus a whole number of
-                        // days. If it does not, the loop runs all 999 iterations.
+                        // end carries begin's time of day from above, so the loop stops on
+                        // end's date.
                         if (datetime == end)
                             break;
                     }
