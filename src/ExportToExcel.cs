@@ -835,6 +835,11 @@ namespace PQA_content
                 // ExportDataStatistics wrote from the statistics table.
                 DateTime dt1 = DateTime.Parse(list_pqe.Cells[13 + add_ind_list_id_export_statistics, 4].Value.ToString());
                 DateTime dt2 = DateTime.Parse(list_pqe.Cells[13 + add_ind_list_id_export_statistics, 6].Value.ToString());
+                // The end is moved to the start's time of day on its own date, so the day loops
+                // below can reach it. An end on the start's date reads only the first day.
+                dt2 = dt2.Date + dt1.TimeOfDay;
+                if (dt2 <= dt1)
+                    dt2 = dt1.AddDays(1);
 
                 //--БАЗА ДАННЫХ оФФлайн------------------------------------------------
                 // ---Частота
@@ -847,8 +852,8 @@ namespace PQA_content
                 // The first day is always read. If dt2 is exactly one day after dt1, only that day
                 // is taken. Otherwise days dt1+1, dt1+2, ... are appended until one equals dt2, up
                 // to 999 more days. Example: dt1 = D 00:00 and dt2 = D+3 00:00 reads D, D+1, D+2
-                // and D+3. The match needs the same time of day on both values, or the loop runs
-                // all 999 steps.
+                // and D+3. dt2 carries dt1's time of day from above, so the loop stops on dt2's
+                // date.
                 if (dt1 != dt2.AddDays(-1))
                 {
                     for (int i = 1; i < 1000; i++)
