@@ -82,7 +82,7 @@ namespace PQA_content
                 int select_index = comboBox_charts_1.SelectedIndex;
 
                 comboBox_charts_1.DataSource = new[] { "2 - 10", "11 - 20", "21 - 30", "31 - 40", "41 - 50" };
-                comboBox_charts_1.SelectedIndex = select_index;
+                comboBox_charts_1.SelectedIndex = (select_index >= 0 && select_index < comboBox_charts_1.Items.Count) ? select_index : 0;
                 comboBox_charts_1.Visible = true;
 
                 // The first page has only eight series. Boxes 1–8 show columns 1–8, and boxes 9
@@ -125,7 +125,7 @@ namespace PQA_content
                 int select_index = comboBox_charts_1.SelectedIndex;
 
                 comboBox_charts_1.DataSource = new[] { "1 - 10", "11 - 20", "21 - 30", "31 - 40", "41 - 50" };
-                comboBox_charts_1.SelectedIndex = select_index;
+                comboBox_charts_1.SelectedIndex = (select_index >= 0 && select_index < comboBox_charts_1.Items.Count) ? select_index : 0;
                 comboBox_charts_1.Visible = true;
 
                 if (comboBox_charts_1.SelectedIndex == 0)
