@@ -445,9 +445,11 @@ namespace PQA_content
                             DateTime timedaystatistics = new DateTime(System.Convert.ToInt32(time_day1[0]), System.Convert.ToInt32(time_day1[1]), System.Convert.ToInt32(time_day1[2]),
                            System.Convert.ToInt32(time_hour1[0]), System.Convert.ToInt32(time_hour1[1]), System.Convert.ToInt32(time_hour1[2]));
 
-                            // MinDate is set before MaxDate and Value. A day count of 1 makes
+                            // MaxDate is widened first, so a start past the previous MaxDate does
+                            // not throw. MinDate is set before MaxDate and Value. A day count of 1 makes
                             // MaxDate equal the start, while 0 or less puts MaxDate before MinDate
                             // and throws into the silent catch.
+                            dateTimePicker_select_date.MaxDate = DateTimePicker.MaximumDateTime;
                             dateTimePicker_select_date.MinDate = timedaystatistics;
                             dateTimePicker_select_date.MaxDate = timedaystatistics.AddDays(daycount1_ - 1);
                             dateTimePicker_select_date.Value = timedaystatistics;

@@ -449,6 +449,7 @@ namespace PQA_content
                         // date parts are passed as year, month, day in that order, so the file
                         // must store the year first.
                         DateTime DateTime_begindata = new DateTime(Convert.ToInt32(array2_D_begindata[0]), Convert.ToInt32(array2_D_begindata[1]), Convert.ToInt32(array2_D_begindata[2]), Convert.ToInt32(array2_T_begindata[0]), Convert.ToInt32(array2_T_begindata[1]), Convert.ToInt32(array2_T_begindata[2]));
+                        dateTimePicker_select_date.MaxDate = DateTimePicker.MaximumDateTime;
                         dateTimePicker_select_date.MinDate = DateTime_begindata;
                         // The picker spans count days inclusive. A count of 3 allows the start day
                         // plus two more. A count of 0 puts MaxDate before MinDate, which throws
