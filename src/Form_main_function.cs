@@ -233,6 +233,10 @@ namespace PQA_content
                             // всегда будет выполняться только для энергии
                             bool energy_all_date = false;
 
+                            string text_time_start_tests = textBox_time_start_tests.Text;
+                            DateTime date_select_date = dateTimePicker_select_date.Value;
+                            DateTime date_select_time = dateTimePicker_select_time.Value;
+
 
                             // Reading runs on a background thread so the form stays responsive.
                             // The selections above are copied into locals first, so every pass of
@@ -242,8 +246,8 @@ namespace PQA_content
 
                                 try
                                 {
-                                    string[] splitted_time_start_tests = textBox_time_start_tests.Text.Split(':');
-                                    string str_date_1 = String.Format("{0:yyyy-MM-dd}", dateTimePicker_select_date.Value);
+                                    string[] splitted_time_start_tests = text_time_start_tests.Split(':');
+                                    string str_date_1 = String.Format("{0:yyyy-MM-dd}", date_select_date);
                                     string[] splitted_date_1 = str_date_1.Split('-');
                                     // The start-of-tests text must split into exactly hour, minute
                                     // and second integers. Otherwise the conversion throws inside
@@ -251,7 +255,7 @@ namespace PQA_content
                                     // picture still showing.
                                     DateTime dt_1 = new DateTime(Convert.ToInt32(splitted_date_1[0]), Convert.ToInt32(splitted_date_1[1]), Convert.ToInt32(splitted_date_1[2]), Convert.ToInt32(splitted_time_start_tests[0]), Convert.ToInt32(splitted_time_start_tests[1]), Convert.ToInt32(splitted_time_start_tests[2]));
 
-                                    string str_time_1 = String.Format("{0:HH-mm-ss}", dateTimePicker_select_time.Value);
+                                    string str_time_1 = String.Format("{0:HH-mm-ss}", date_select_time);
                                     string[] splitted_time_1 = str_time_1.Split('-');
                                     // The chosen clock time is placed on the same calendar date as
                                     // dt_1, so only the time of day is compared below.
@@ -492,9 +496,12 @@ namespace PQA_content
 
                                         this.BeginInvoke(new Action(() => pictureBox_load_data.Visible = false));
 
-                                        // The flag is set to true again after each pass, so a new
+                                        // The flag is set to true again after the last pass, so a new
                                         // request can tell that no read is in progress.
-                                        Flags.flug_run_thread_read_with_file = true;
+                                        if (i_dt_count == dt_count)
+                                        {
+                                            Flags.flug_run_thread_read_with_file = true;
+                                        }
                                     }
 
                                     // The grid, the markings and the status line are updated only
