@@ -38,7 +38,7 @@ namespace PQA_content
                 Dictionary<int, int> dc_id_statistics = new Dictionary<int, int>();
                 Dictionary<int, string> dc_datetime_and_number_statistic = new Dictionary<int, string>();
                 path_and_part_filename = path_for_open_data + "\\002\\1000.da";
-                using (var reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                using (var reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     for (int i = 0; i < 100000; i++)
                     {

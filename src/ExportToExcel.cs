@@ -55,7 +55,7 @@ namespace PQA_content
                 Dictionary<int, string> namesRecord = new Dictionary<int, string>();
 
                 path_and_part_filename = path_for_open_data + @"\002\1000.da";
-                using (var reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                using (var reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     for (int NumberInARow = 0; NumberInARow < 100000; NumberInARow++)
                     {

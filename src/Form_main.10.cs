@@ -237,7 +237,7 @@ namespace PQA_content
                 // The file holds two length-prefixed strings, start date then end date. An empty
                 // end date means no end is recorded.
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0001.ds";
-                using (BinaryReader reader_dates = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader reader_dates = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     string start_date = reader_dates.ReadString();
                     string end_date = reader_dates.ReadString();
@@ -272,7 +272,7 @@ namespace PQA_content
             try
             {
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0001.ds";
-                using (BinaryReader reader_dates = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader reader_dates = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     string start_date = reader_dates.ReadString();
                     string end_date = reader_dates.ReadString();

@@ -243,7 +243,7 @@ namespace PQA_content
                     // Paths.path_and_part_filename is shared state, and afterwards it holds the
                     // last file opened here.
                     Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + Names_0017_0023_0025_0[i] + ".ds";
-                    using (BinaryReader reader_timedate = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader reader_timedate = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         // Records are 12 bytes: int statistics number, an int that is skipped, and
                         // a float. At most 100000 records are scanned per file.
@@ -300,7 +300,7 @@ namespace PQA_content
                     for (int i = 0; i < Names_0019_0021_0027_0.Length; i++) // Значения остаточных напряжений статистики провалов, перенапряжений, прерываний
                     {
                         Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + Names_0019_0021_0027_0[i] + ".ds";
-                        using (BinaryReader reader_timedate = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader_timedate = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int ii = 0; ii < 100000; ii++)
                             {
@@ -415,7 +415,7 @@ namespace PQA_content
                 // for the IP, and three ints for the data version. Then come an optional time
                 // string with a day count, and an optional four-int program version.
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\PQA content.dsi"; // Структура файла *.dsi
-                using (BinaryReader reader_main_u = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader reader_main_u = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     reader_main_u.ReadString(); // Название прибора
                     int number = reader_main_u.ReadInt32(); // официальный номер прибора

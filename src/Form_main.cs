@@ -242,10 +242,9 @@ namespace PQA_content
                     // This overwrites the shared Paths.path_and_part_filename each pass, so any
                     // reader of it afterwards sees the last file opened here.
                     Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + wn_T[i_T] + ".ds";
-                    // File.Open with only a mode asks for read-write access with no sharing. A
-                    // missing, read-only or already open file throws, and the outer catch hides
-                    // the group.
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    // The file is opened for reading only, shared. A missing file throws, and the
+                    // outer catch hides the group.
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         // The scan reads at most 100000 records, 1.2 MB. If nothing matches within
                         // that cap or before the end of the file, these boxes are not written at
@@ -295,7 +294,7 @@ namespace PQA_content
                 for (int i_U = 0; i_U < wn_U.Length; i_U++)
                 {
                     Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + wn_U[i_U] + ".ds";
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i_cell = 0; i_cell < 100000; i_cell++)
                         {
@@ -412,7 +411,7 @@ namespace PQA_content
             try
             {
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\PQA content.dsi";
-                using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // The .dsi header must be read in exactly this order. It holds a
                     // length-prefixed string, which is read only to move the stream past it, then

@@ -101,7 +101,7 @@ namespace PQA_content.ReadDataFromFiles
                     return;
                 }
 
-                using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                 {
                     // A file whose length is not a whole number of records ends in an
                     // EndOfStreamException; the catch below keeps the rows read so far.

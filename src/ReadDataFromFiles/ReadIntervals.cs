@@ -831,12 +831,11 @@ namespace PQA_content.ReadDataFromFiles
                 // Starts at −1 and is incremented at the top of each record, so it is the
                 // zero-based index of both the current record and its table row.
                 int j = -1;
-                // File.Open with only a FileMode requests read/write access and no sharing. A
-                // read-only file, a file without write permission, or one another process holds
-                // open fails here just like a missing file. The failure is swallowed by the catch,
-                // and the table is left with its columns but no rows. The using block closes the
-                // stream on every path, including an exception in mid-record.
-                using (BinaryReader brdr = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                // The file is opened for reading only and lets other processes keep it open for
+                // reading or writing. A missing file fails here. The failure is swallowed by the
+                // catch, and the table is left with its columns but no rows. The using block
+                // closes the stream on every path, including an exception in mid-record.
+                using (BinaryReader brdr = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // The loop stops only when the position lands exactly on the end of the
                     // stream. An empty file gives a table with its columns and no rows. If the
@@ -946,9 +945,9 @@ namespace PQA_content.ReadDataFromFiles
                 path_and_part_filename = path_for_open_data + "\\003\\" + number_interval.ToString() + "\\0\\0\\" + filename;
 
                 int j = -1;
-                // The open behaves as in Read: read/write access and no sharing. A missing,
-                // read-only or locked file ends the call in the catch with columns but no rows.
-                using (BinaryReader brdr = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                // The open behaves as in Read: read-only access, shared. A missing file ends the
+                // call in the catch with columns but no rows.
+                using (BinaryReader brdr = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     while (brdr.BaseStream.Position != brdr.BaseStream.Length)
                     {

@@ -107,7 +107,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     int count_rows = -1;
 
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                     {
                         // A record is an 8-byte Double timestamp followed by one Single per data
                         // column; a file whose length is not a whole number of records ends in an
@@ -183,7 +183,7 @@ namespace PQA_content.ReadDataFromFiles
                         int count_rows = -1;
 
                         #region
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                         {
                             while (reader.BaseStream.Position != reader.BaseStream.Length)
                             {
@@ -248,7 +248,7 @@ namespace PQA_content.ReadDataFromFiles
                         int count_rows = -1;
 
                         #region
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                         {
                             while (reader.BaseStream.Position != reader.BaseStream.Length)
                             {
@@ -317,7 +317,7 @@ namespace PQA_content.ReadDataFromFiles
 
                         #region
 
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                         {
                             while (reader.BaseStream.Position != reader.BaseStream.Length)
                             {
@@ -400,7 +400,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     path_and_part_filename = path_for_open_data + "\\004\\" + "3" + "\\" + "0" + "\\" + "0" + "\\" + file_name;
 
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                     {
                         while (reader.BaseStream.Position != reader.BaseStream.Length)
                         {
@@ -422,7 +422,7 @@ namespace PQA_content.ReadDataFromFiles
                 {
                     int count_rows = -1;
 
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))//считываем бинарными даными
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))//считываем бинарными даными
                     {
                         while (reader.BaseStream.Position != reader.BaseStream.Length)
                         {

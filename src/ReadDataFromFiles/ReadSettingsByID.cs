@@ -83,10 +83,10 @@ namespace PQA_content.ReadDataFromFiles
                         _dtable_settings_statistics_by_id.Columns.Add(col);
                     }
 
-                    // File.Open with only a mode opens the file for read and write with no
-                    // sharing. A read-only file, or one held open elsewhere, makes the open fail,
-                    // and the call ends through the outer catch.
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    // The file is opened for reading only, shared with other readers and writers.
+                    // A missing file makes the open fail, and the call ends through the outer
+                    // catch.
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         //избежать зацикливания при межстраничных статистиках
                         for (int i = 0; i < 100000; i++)
@@ -246,7 +246,7 @@ namespace PQA_content.ReadDataFromFiles
                         _dtable_settings_statistics_by_id.Columns.Add(col);
                     }
 
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i = 0; i < (100000); i++)
                         {
@@ -301,7 +301,7 @@ namespace PQA_content.ReadDataFromFiles
                         _dtable_settings_statistics_by_id.Columns.Add(col);
                     }
 
-                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i = 0; i < 100000; i++)
                         {
@@ -368,7 +368,7 @@ namespace PQA_content.ReadDataFromFiles
                             _dtable_settings_statistics_by_id.Columns.Add(col);
                         }
 
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int i = 0; i < (100000); i++)
                             {
@@ -435,7 +435,7 @@ namespace PQA_content.ReadDataFromFiles
                             DataTables_for_DataGrids.dtable_markers.Columns.Add(col);
                         }
 
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             // rr counts exported rows from 0 and is used as a direct row index.
                             // dtable_markers must therefore start with no rows, or the values
@@ -548,7 +548,7 @@ namespace PQA_content.ReadDataFromFiles
                             _dtable_settings_statistics_by_id.Columns.Add(col);
                         }
 
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int i = 0; i < (100000); i++)
                             {
@@ -604,7 +604,7 @@ namespace PQA_content.ReadDataFromFiles
                             DataTables_for_DataGrids.dtable_markers.Columns.Add(col);
                         }
 
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             int rr = 0;
 
@@ -726,7 +726,7 @@ namespace PQA_content.ReadDataFromFiles
                     {
                         // The records are read back to back. Each one is an int id followed by a
                         // length-prefixed date string, so there is no fixed stride to seek by.
-                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader reader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             int number = 0;
 

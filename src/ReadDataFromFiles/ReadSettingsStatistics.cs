@@ -30,7 +30,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 // The index file is always "<path_for_open_data>\002\1000.da". A missing file
                 // throws here and is swallowed by the outer catch.
-                using (BinaryReader reader = new BinaryReader(File.Open(path_for_open_data + "\\002\\" + 1000 + ".da", FileMode.Open)))
+                using (BinaryReader reader = new BinaryReader(File.Open(path_for_open_data + "\\002\\" + 1000 + ".da", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // The limit of 100000 caps the scan. The loop normally ends earlier, when a
                     // read runs past the end of the file.

@@ -22,7 +22,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 // Layout of 0000.ds: three Int32 version parts, then two length-prefixed strings.
                 // For parts 2, 8 and 1 the text reads "2.8.1".
-                using (BinaryReader readStreamPart1 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart1 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     version1 = readStreamPart1.ReadInt32();
                     version2 = readStreamPart1.ReadInt32();
@@ -47,7 +47,7 @@ namespace PQA_content.ReadDataFromFiles
                 // into read_var and read_count are discarded, but they must still be read so that
                 // the fields after them line up. Adding, removing or reordering a read shifts
                 // every later field.
-                using (BinaryReader readStreamPart1 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart1 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int type_in_u = readStreamPart1.ReadInt32(); // прямое / трансформаторное
                     int In_u = readStreamPart1.ReadInt32();
@@ -231,7 +231,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0007.ds";
 
-                using (BinaryReader readStreamPart3 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart3 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Records are scanned until the first one whose id equals the stored clamp
                     // number; EndOfStreamException ends the scan quietly, and then textBox_Inom
@@ -273,7 +273,7 @@ namespace PQA_content.ReadDataFromFiles
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0008.ds";
                 // 0008.ds holds five archives of four Int32 each: an unused value, the unit code,
                 // the interval number and the flag word f_all.
-                using (BinaryReader readStreamPart4 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart4 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     read_count = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives1 = readStreamPart4.ReadInt32();
@@ -388,7 +388,7 @@ namespace PQA_content.ReadDataFromFiles
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0014.ds";
                 // 0014.ds holds 24 records of season, day type, slot number, two strings and an
                 // enable flag.
-                using (BinaryReader readStreamPart4 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart4 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int[] winter_summer = new int[24];
                     int[] week_weekend = new int[24];
@@ -550,7 +550,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 // 0012.ds holds ten rows of season, day type and 32 floats; the season and day
                 // type are read only to keep the position, and the floats go to bU.
-                using (BinaryReader readStreamPart8 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart8 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int[] winter_summer = new int[10];
                     int[] week_weekend = new int[10];
@@ -578,7 +578,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 // 0010.ds holds 14 floats and then four limit tables of 49, 49, 50 and 50 floats,
                 // read in that order.
-                using (BinaryReader readStreamPart9 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart9 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU = new float[14];
                     ExchangeDataForUI.kun_limitupper = new float[49];
@@ -628,7 +628,7 @@ namespace PQA_content.ReadDataFromFiles
                 {
                     Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\" + T_part_filenames[jj] + ".ds";
 
-                    using (BinaryReader readStreamPart9 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader readStreamPart9 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int ii = 0; ii < 7; ii++)
                         {
@@ -657,7 +657,7 @@ namespace PQA_content.ReadDataFromFiles
                 {
                     Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\" + U_part_filenames[jj] + ".ds";
 
-                    using (BinaryReader readStreamPart10 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader readStreamPart10 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         // The first two voltage files hold six pairs each; the third holds only
                         // two, so the rest of its seven slots stay empty.
@@ -680,7 +680,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0001.ds";
 
-                using (BinaryReader readStreamPart2 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStreamPart2 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     ExchangeDataForUI.dt_start = readStreamPart2.ReadString();
                     ExchangeDataForUI.dt_stop = readStreamPart2.ReadString();
@@ -739,7 +739,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
 
 
-                using (BinaryReader readStream = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader readStream = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Each log record is an Int32, a string, four Int32 and a string; only the two
                     // strings are shown, and the row number counts from 1. The end of the file

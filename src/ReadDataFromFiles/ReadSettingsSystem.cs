@@ -20,7 +20,7 @@ namespace PQA_content.ReadDataFromFiles
             {
                 //версия данных'0000'
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0000.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int index_0;
                     int index_1;
@@ -37,7 +37,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
                 //настройки '0002'
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0002.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int tip_vklu_0; //Тип входа U
                     int Unom_index_0; //Un
@@ -258,7 +258,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
                 //настройки напряжение клемм
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0007.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Each clamp record is six 4-byte fields, 24 bytes in all. The scan stops at
                     // the first record whose code equals the saved clamp code, or at the end of
@@ -292,7 +292,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
                 //настройки Усреднение архивов
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0008.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int time_value_unit_archive1;
                     int time_value_archive1;
@@ -391,7 +391,7 @@ namespace PQA_content.ReadDataFromFiles
 
                 //настройки Величины всех дней
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0014.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // There are 24 records, each laid out as int status, int type, int band,
                     // string start, string end, int flag.
@@ -538,7 +538,7 @@ namespace PQA_content.ReadDataFromFiles
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0012.ds";
                 // There are 10 records, each two ints followed by 32 floats (136 bytes). The
                 // floats fill bU[record][0..31], and the ints are read only to skip them.
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int[] A = new int[10];
                     int[] B = new int[10];
@@ -560,7 +560,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
                 //настройка график ЭМС
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0010.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // The file must hold 14 + 49 + 49 + 50 + 50 = 212 floats (848 bytes) in this
                     // order. A short file ends Read.
@@ -600,7 +600,7 @@ namespace PQA_content.ReadDataFromFiles
                 for (int mas1 = 0; mas1 < name_mas_1.Length; mas1++)
                 {
                     Paths.path_and_part_filename = Paths.path_for_open_data +"\\001\\"+ name_mas_1[mas1]+".ds";
-                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for(int yy=0;yy<7;yy++)
                         {
@@ -621,7 +621,7 @@ namespace PQA_content.ReadDataFromFiles
                 for (int mas2 = 0; mas2 < name_mas_2.Length; mas2++)
                 {
                     Paths.path_and_part_filename = Paths.path_for_open_data +"\\001\\"+ name_mas_2[mas2] + ".ds";
-                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                             // The third file (0026) holds only 2 pairs.
                             int num = 6;
@@ -641,7 +641,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
                 //текущие даты=================================================
                 Paths.path_and_part_filename = Paths.path_for_open_data+ "\\001\\0001.ds";
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Start and stop are kept as the stored strings.
                     ExchangeDataForUI.dt_start = fs.ReadString();
@@ -669,7 +669,7 @@ namespace PQA_content.ReadDataFromFiles
                 // missing one throws FileNotFoundException and ends Read.
                 if (File.Exists(Paths.path_and_part_filename))
                 {
-                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i = 0; i < 100000; i++)
                         {
@@ -754,7 +754,7 @@ namespace PQA_content.ReadDataFromFiles
                     DataTables_for_DataGrids.dtable_log.Columns.Add(imported_columns);
                 }
 
-                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open)))
+                using (BinaryReader fs = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     for (int i = 0; i < 100000; i++)
                     {

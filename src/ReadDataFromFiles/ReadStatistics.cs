@@ -80,7 +80,7 @@ namespace PQA_content.ReadDataFromFiles
                         DataTables_for_DataGrids.dtable.Columns.Add(table_col);
                     }
 
-                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         // The loop is capped at 100000 records. The normal way out is the
                         // EndOfStreamException when a read runs past the end of the file.
@@ -129,7 +129,7 @@ namespace PQA_content.ReadDataFromFiles
                 {
                     path_and_part_filename = path_for_open_data + @"\002\1000.da";
 
-                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i = 0; i < 100000; i++)
                         {
@@ -247,7 +247,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     // Records of 1120.da take 128 bytes. Only the ID, channel, mode, day and the
                     // six counters are used; the other fields are read only to step past them.
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int j = 0; j < 100000; j++)
                         {
@@ -358,7 +358,7 @@ namespace PQA_content.ReadDataFromFiles
                     // The next free row of dtable. It advances by 7 for every record that is kept.
                     int row_for_dtable = 0;
 
-                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         // This file is read as a stream with no seeking. Each record is three
                         // Int32 values followed by 36 floats, and the loop ends when the position
@@ -439,7 +439,7 @@ namespace PQA_content.ReadDataFromFiles
                     // задаем путь к файлу
                     path_and_part_filename = path_for_open_data + @"\002\1201.da";
 
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int j = 0; j < 100000; j++)
                         {
@@ -489,7 +489,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     path_and_part_filename = path_for_open_data + @"\002\1200.da";
 
-                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int j = 0; j < 100000; j++)
                         {
@@ -555,7 +555,7 @@ namespace PQA_content.ReadDataFromFiles
                         // задаем путь к файлу
                         path_and_part_filename = path_for_open_data + @"\002\1301.da";
 
-                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -617,7 +617,7 @@ namespace PQA_content.ReadDataFromFiles
                             path_and_part_filename = path_for_open_data + @"\002\1320.da";
                         }
 
-                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -677,7 +677,7 @@ namespace PQA_content.ReadDataFromFiles
                         // задаем путь к файлу
                         path_and_part_filename = path_for_open_data + @"\002\1401.da";
 
-                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -763,7 +763,7 @@ namespace PQA_content.ReadDataFromFiles
 
                         path_and_part_filename = path_for_open_data + @"\002\1410.da";
 
-                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -837,7 +837,7 @@ namespace PQA_content.ReadDataFromFiles
                         // задаем путь к файлу
                         path_and_part_filename = path_for_open_data + @"\002\1401.da";
 
-                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -923,7 +923,7 @@ namespace PQA_content.ReadDataFromFiles
                         // _channel picks one of six files here, so it must be in the range 0..5.
                         path_and_part_filename = path_for_open_data + @"\002\" + name_file_kU_n[_channel] + ".da";                        
 
-                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -993,7 +993,7 @@ namespace PQA_content.ReadDataFromFiles
                         // задаем путь к файлу
                         path_and_part_filename = path_for_open_data + @"\002\1501.da";
 
-                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -1078,7 +1078,7 @@ namespace PQA_content.ReadDataFromFiles
                         // 0..5.
                         path_and_part_filename = path_for_open_data + @"\002\" + name_file_kUig_n[_channel] + ".da";                        
 
-                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                        using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                         {
                             for (int j = 0; j < 100000; j++)
                             {
@@ -1155,7 +1155,7 @@ namespace PQA_content.ReadDataFromFiles
                         path_and_part_filename = path_for_open_data + @"\002\1601.da";
                     }
 
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int j = 0; j < 100000; j++)
                         {
@@ -1254,7 +1254,7 @@ namespace PQA_content.ReadDataFromFiles
                     // blocks of four floats, 100 bytes per record.
                     int[] shadow = {4, 20, 36, 52, 68, 84};
 
-                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open)))
+                    using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int j = 0; j < 100000; j++)
                         {
@@ -1381,7 +1381,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     //Сначала определим напряжение
                     //start(конец напряжения)
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_end, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_end, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         int row_d = 0;
                         // This pass creates every row of the table, so it must run before the
@@ -1445,7 +1445,7 @@ namespace PQA_content.ReadDataFromFiles
                     // The second pass writes the duration bands into each record's label row. It
                     // walks row_d in the same steps as the first pass, so both files must list
                     // records in the same order.
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_start, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_start, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         int row_d = 0;
                         for (int i = 0; i < 100000; i++)
@@ -1504,7 +1504,7 @@ namespace PQA_content.ReadDataFromFiles
                         }
                     }
 
-                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_pure, FileMode.Open)))
+                    using (BinaryReader binaryReader = new BinaryReader(File.Open(path_file_pure, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         int row_d = 0;
                         for (int i = 0; i < 100000; i++)
