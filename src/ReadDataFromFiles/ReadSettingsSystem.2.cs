@@ -12,7 +12,7 @@ namespace PQA_content.ReadDataFromFiles
             {
                 // Every file read below is opened by a fixed name under the \001 subfolder of the
                 // session directory; a missing file or a short read throws, and the outer catch
-                // then stops the whole method, so fields after the failing file keep their earlier
+                // passes it on to the caller, so fields after the failing file keep their earlier
                 // values.
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0000.ds";
 
@@ -689,7 +689,7 @@ namespace PQA_content.ReadDataFromFiles
             }
             catch (System.Exception)
             {
-                return;
+                throw;
             }
 
         }

@@ -14,8 +14,8 @@ namespace PQA_content.ReadDataFromFiles
         public void Read()
         {
             // Files are read one after another in this fixed order. An exception in any of them
-            // leaves the method, so fields set by earlier files keep their new values and later
-            // files are skipped.
+            // goes on to the caller, which shows its error message; fields set by earlier files
+            // keep their new values and later files are skipped.
             try
             {
                 //версия данных'0000'
@@ -699,7 +699,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
 
             }
-            catch (Exception error) { }
+            catch (Exception) { throw; }
 
         }
 
