@@ -375,7 +375,7 @@ namespace PQA_content.ReadDataFromFiles
                                 // A matching record takes 7 rows. The first row holds both the
                                 // label and phase A, rows 2 to 6 hold B to CA, and the seventh row
                                 // stays blank as a separator.
-                                if ((_chanel == id_channel) && (ModePower == id_modepower))
+                                if ((_chanel == id_channel) && (ModePower == id_modepower) && List_of_measuring_point.ContainsKey(id_rec))
                                 {
                                     list_id_for_settings.Add(id_rec);
                                     // Adds the row that carries the label and phase A. Each pass
