@@ -48,14 +48,14 @@ namespace PQA_content.Tests
             }
         }
 
-        /// <summary>Read > Archive data for 2026-12-01 and 2026-12-02, all or only the PKE statistics ticked.</summary>
-        internal static void ReadArchive(Form_main form, bool all, bool cancel)
+        /// <summary>Read > Archive data for the days 2026-12-first_day to last_day, all or only the PKE statistics ticked.</summary>
+        internal static void ReadArchive(Form_main form, bool all, bool cancel, int first_day = 1, int last_day = 2)
         {
             FormHost.Click(form, "toolStripMenuItem_request_readarchive_Click");
-            FormHost.Get<DateTimePicker>(form, "dateTimePicker_date_begin").Value = new DateTime(2026, 12, 1);
-            FormHost.Get<DateTimePicker>(form, "dateTimePicker_time_begin").Value = new DateTime(2026, 12, 1, 0, 0, 0);
-            FormHost.Get<DateTimePicker>(form, "dateTimePicker_date_end").Value = new DateTime(2026, 12, 2);
-            FormHost.Get<DateTimePicker>(form, "dateTimePicker_time_end").Value = new DateTime(2026, 12, 2, 23, 59, 59);
+            FormHost.Get<DateTimePicker>(form, "dateTimePicker_date_begin").Value = new DateTime(2026, 12, first_day);
+            FormHost.Get<DateTimePicker>(form, "dateTimePicker_time_begin").Value = new DateTime(2026, 12, first_day, 0, 0, 0);
+            FormHost.Get<DateTimePicker>(form, "dateTimePicker_date_end").Value = new DateTime(2026, 12, last_day);
+            FormHost.Get<DateTimePicker>(form, "dateTimePicker_time_end").Value = new DateTime(2026, 12, last_day, 23, 59, 59);
             foreach (string name in new[] { "PKE", "average1", "min1", "max1", "f", "Pslt", "energy", "events" })
             {
                 FormHost.Get<CheckBox>(form, "checkBox_dialog_read_archive_" + name).Checked = all || name == "PKE";
@@ -150,6 +150,9 @@ namespace PQA_content.Tests
                 grid = Show(form, 2);
                 Assert.Equal("U(3) A‚ В", grid.Columns[2].HeaderText);
                 Assert.Equal("2.76", Cell(grid, "2026.12.01 06:00:00", 2));
+                // The first view with pages of chart boxes offers the first page
+                Assert.Equal("2 - 10", FormHost.Get<ComboBox>(form, "comboBox_charts_1").Text);
+                Assert.Equal("U(3) A‚ В", FormHost.Get<CheckBox>(form, "checkBox_chart_2").Text);
 
                 FormHost.Get<DateTimePicker>(form, "dateTimePicker_select_date").Value = new DateTime(2026, 12, 2);
                 Assert.StartsWith("2026.12.02", Show(form, 2).Rows[0].Cells[0].FormattedValue.ToString());
@@ -235,6 +238,22 @@ namespace PQA_content.Tests
                 Show(form, 2);
                 System.Threading.Thread.Sleep(3000);
                 Assert.Equal("228", Cell(Show(form, 2), "2026.12.01 06:00:00", 1));
+            }
+        }
+
+        [Fact]
+        public void ASecondReadThatStartsAfterTheFirstShowsItsOwnDays()
+        {
+            using (Form_main form = SystemDataTests.StartWithAnalyser("127.0.0.1"))
+            {
+                FormHost.Click(form, "ToolStripMenuItem_fileswork_Click");
+                SystemDataTests.ReadSystemData(form, 0);
+                ReadArchive(form, false, false, 1, 1);
+                System.Threading.Thread.Sleep(1000);
+                SystemDataTests.ReadSystemData(form, 0);
+                ReadArchive(form, false, false, 2, 2);
+                Assert.Equal(new DateTime(2026, 12, 2), FormHost.Get<DateTimePicker>(form, "dateTimePicker_select_date").Value);
+                Assert.Equal(new[] { "2026.12.02 00:00:00 (1)" }, FormHost.Get<ComboBox>(form, "comboBox_select_datetime_PKE").Items.Cast<string>());
             }
         }
 
