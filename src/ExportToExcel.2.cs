@@ -50,12 +50,12 @@ namespace PQA_content
                             // records.
                             reader.BaseStream.Position = i * 68;
                             int id_statistics = reader.ReadInt32();
-                            string datetime_and_number_statistic = reader.ReadString();
+                            string record_name = reader.ReadString();
                             string cikl_begin = reader.ReadString();
                             // Keys are 1-based, so the statistic number the caller passes is the
                             // record position plus one.
                             dc_id_statistics.Add(i + 1, id_statistics);
-                            dc_datetime_and_number_statistic.Add(i + 1, datetime_and_number_statistic);
+                            dc_datetime_and_number_statistic.Add(i + 1, record_name);
                         }
                         catch (EndOfStreamException)
                         {
@@ -135,8 +135,8 @@ namespace PQA_content
                     Protocol.Cells[20 + add_step, 17].Value = vsp;
                 }
 
-                ReadDataFromFiles.ReadSettingsByID delta_45 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0009.ds", id_statistics);
-                delta_45.Read(0, 0, 0, 0, null);
+                ReadDataFromFiles.ReadSettingsByID rdsID_0009 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0009.ds", id_statistics);
+                rdsID_0009.Read(0, 0, 0, 0, null);
 
                 string tb_interval_1 = dtable.Rows[0][3].ToString() + unit[Convert.ToInt32(dtable.Rows[0][2])];
                 string tb_interval_2 = dtable.Rows[1][3].ToString() + unit[Convert.ToInt32(dtable.Rows[1][2])];
@@ -155,8 +155,8 @@ namespace PQA_content
                 Protocol.Cells[20 + add_step, 15]
                     .Value = tb_checking[vsp - 1];
 
-                ReadDataFromFiles.ReadSettingsByID delta_45_2 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0015.ds", id_statistics);
-                delta_45_2.Read(0, 0, 0, 0, null);
+                ReadDataFromFiles.ReadSettingsByID rdsID_0015 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0015.ds", id_statistics);
+                rdsID_0015.Read(0, 0, 0, 0, null);
 
                 // A flag of 0 writes nothing and a flag of 1 writes "+".
                 string[] uvel_umen = { "", "+" };
@@ -171,8 +171,8 @@ namespace PQA_content
                         .Value = uvel_umen[Convert.ToInt32(dtable.Rows[i][6])];
                 }
 
-                ReadDataFromFiles.ReadSettingsByID delta_45_3 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0013.ds", id_statistics);
-                delta_45_3.Read(0, 0, 0, 0, null);
+                ReadDataFromFiles.ReadSettingsByID rdsID_0013 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0013.ds", id_statistics);
+                rdsID_0013.Read(0, 0, 0, 0, null);
                 // These are five column groups of four cells each, one group per dtable row. For
                 // example, row 2 starts at column 29.
                 int[] ustavki_FD = { 17, 23, 29, 11, 5 };
@@ -199,8 +199,8 @@ namespace PQA_content
                     }
                 }
 
-                ReadDataFromFiles.ReadSettingsByID delta_46 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0011.ds", id_statistics);
-                delta_46.Read(0, 0, 0, 0, null);
+                ReadDataFromFiles.ReadSettingsByID rdsID_0011 = new ReadDataFromFiles.ReadSettingsByID(path_for_open_data, "0011.ds", id_statistics);
+                rdsID_0011.Read(0, 0, 0, 0, null);
 
                 // Column pairs are swapped. For i=0, source 10 goes to column 5 and source 9 to
                 // column 6. For i=1, source 12 goes to column 12 and source 11 to column 13.
@@ -303,10 +303,10 @@ namespace PQA_content
             }
             for (int iType = 0; iType < 5; iType++)
             {
-                for (int iHour = 0; iHour < 4; iHour++)
+                for (int iFile = 0; iFile < 4; iFile++)
                 {
                     //основные
-                    statistic = new ReadDataFromFiles.ReadStatistics(path_for_open_data, 1, position_select_quality, iHour);
+                    statistic = new ReadDataFromFiles.ReadStatistics(path_for_open_data, 1, position_select_quality, iFile);
                     statistic.Read(iType, 0);
                     select_command_text = "";
                     datarow = null;
@@ -325,15 +325,15 @@ namespace PQA_content
                         {
                             // Rows 0..2 go to str_val+0..2 and rows 3..5 go to str_val+4..6,
                             // leaving one template row free between the two triples. For example,
-                            // with iHour=1 they land in rows 78..80 and 82..84.
+                            // with iFile=1 they land in rows 78..80 and 82..84.
                             if (i > 2)
                             {
-                                Protocol.Cells[(str_val[iHour] + i + 1 + add_step), (col_val[iType] + j)]
+                                Protocol.Cells[(str_val[iFile] + i + 1 + add_step), (col_val[iType] + j)]
                                 .Value = dtable.Rows[id_row + i][2 + j];
                             }
                             else
                             {
-                                Protocol.Cells[(str_val[iHour] + i + add_step), (col_val[iType] + j)]
+                                Protocol.Cells[(str_val[iFile] + i + add_step), (col_val[iType] + j)]
                                 .Value = dtable.Rows[id_row + i][2 + j];
                             }
                         }
@@ -341,9 +341,9 @@ namespace PQA_content
                     datarow = null;
                     select_command_text = "Стат.интервал = '" + datetime_and_number_statistic + "'";
                     datarow = dtable_Kq.Select(select_command_text);
-                    // The quality tables are laid out only once, on the first type and hour pass.
+                    // The quality tables are laid out only once, on the first type and file pass.
                     // Later passes reuse list_tb_count.
-                    if (iType == 0 && iHour == 0)
+                    if (iType == 0 && iFile == 0)
                     {
                         arr_rows_quality = datarow.Length;
                         for (int i = 0; i < arr_rows_quality; i++)
@@ -377,13 +377,13 @@ namespace PQA_content
                         {
                             if (datarow.Length == 0)
                             {
-                                // Each type and hour pair owns one column: 5 + type + hour*5. For
-                                // example, type 2 and hour 3 write column 22.
-                                Quality.Cells[7 + j + list_tb_count[i], 5 + iType + iHour * 5]
+                                // Each type and file pair owns one column: 5 + type + file*5. For
+                                // example, type 2 and file 3 write column 22.
+                                Quality.Cells[7 + j + list_tb_count[i], 5 + iType + iFile * 5]
                                 .Value = 0;
                             }
                             else
-                            Quality.Cells[7 + j + list_tb_count[i], 5 + iType + iHour * 5]
+                            Quality.Cells[7 + j + list_tb_count[i], 5 + iType + iFile * 5]
                                 .Value = datarow[i][2 + j];
                         }
                     }
@@ -531,9 +531,9 @@ namespace PQA_content
                 }
             }
 
-            int col_v, row_val, iter;
+            int block_rows, row_val, iter;
             row_val = 0;
-            col_v = 9;
+            block_rows = 9;
             iter = 6;
             //Вывод сводных данных по максимумам напряжений
             for (int iProtocol = 0; iProtocol < 3; iProtocol++)
@@ -544,7 +544,7 @@ namespace PQA_content
                 if (iProtocol == 2)
                 {
                     row_val = 74;
-                    col_v = 5;
+                    block_rows = 5;
                     iter = 2; 
                 }
 
@@ -573,11 +573,11 @@ namespace PQA_content
                                 // row. The data rows then start one row below it.
                                 if (n == 0)
                                 {
-                                    Protocol.Cells[425 + add_step + row_val + i * col_v, 
+                                    Protocol.Cells[425 + add_step + row_val + i * block_rows, 
                                         6 + j*2]
                                     .Value = dtable.Rows[id_row][2 + j];
                                 }
-                                Protocol.Cells[425 + 1 + add_step + row_val + i * col_v + n,
+                                Protocol.Cells[425 + 1 + add_step + row_val + i * block_rows + n,
                                     4]
                                     .Value = dtable.Rows[id_row + n][1];
                                 // Only the first three groups are mirrored into the right-hand
@@ -586,11 +586,11 @@ namespace PQA_content
                                 {
                                     if (n == 0)
                                     {
-                                        Protocol.Cells[425 + add_step + row_val + i * col_v,
+                                        Protocol.Cells[425 + add_step + row_val + i * block_rows,
                                         22 + j*2]
                                         .Value = dtable.Rows[id_row][2 + j];
                                     }
-                                    Protocol.Cells[425 + 1 + add_step + row_val + i * col_v + n,
+                                    Protocol.Cells[425 + 1 + add_step + row_val + i * block_rows + n,
                                         19]
                                          .Value = dtable.Rows[id_row + n][1];
                                 }
@@ -611,11 +611,11 @@ namespace PQA_content
                                 if (n == 0)
                                 {
                                     Protocol.Cells[425 + add_step + row_val
-                                        + i * col_v, 6 + j*2]
+                                        + i * block_rows, 6 + j*2]
                                     .Value = dtable.Rows[id_row][2 + j];
                                 }
                                 Protocol.Cells[425 + 1 + add_step + row_val 
-                                    + i * col_v + n, 4]
+                                    + i * block_rows + n, 4]
                                     .Value = dtable.Rows[id_row + n][1];
                                 
                             }
@@ -645,23 +645,23 @@ namespace PQA_content
                             {
                                 // Reads j=0..2 fill the left half of groups 0..2 and reads j=3..5
                                 // fill the right half of the same groups. Read j=6 goes to group 3
-                                // on the left, because (6-3)*col_v lands on the fourth group.
+                                // on the left, because (6-3)*block_rows lands on the fourth group.
                                 if (j == 0 || j == 1 || j == 2)
                                 {
                                     Protocol.Cells[425 + 1 + add_step + row_val
-                                        + j * col_v + n, 6 + iz*2]
+                                        + j * block_rows + n, 6 + iz*2]
                                     .Value = Convert.ToInt32(dtable.Rows[id_row + n][2 + iz].ToString());
                                 }
                                 if (j == 3 || j == 4 || j == 5)
                                 {
                                     Protocol.Cells[425 + 1 + add_step + row_val
-                                        + (j-3) * col_v + n, 22 + iz*2]
+                                        + (j-3) * block_rows + n, 22 + iz*2]
                                     .Value = Convert.ToInt32(dtable.Rows[id_row + n][2 + iz].ToString());
                                 }
                                 if (j == 6)
                                 {
                                     Protocol.Cells[425 + 1 + add_step + row_val
-                                        + (j-3) * col_v + n, 6 + iz*2]
+                                        + (j-3) * block_rows + n, 6 + iz*2]
                                     .Value = Convert.ToInt32(dtable.Rows[id_row + n][2 + iz].ToString());
                                 }
                             }
@@ -675,7 +675,7 @@ namespace PQA_content
                             for (int n = 1; n < iter; n++)
                             {
                                 Protocol.Cells[425 + 1 + add_step + row_val
-                                    + j * col_v + n, 6 + iz*2]
+                                    + j * block_rows + n, 6 + iz*2]
                                 .Value = Convert.ToInt32(dtable.Rows[id_row + n][2 + iz].ToString());
 
                             }
@@ -699,7 +699,7 @@ namespace PQA_content
         {
             try
             {
-                int epta = 0;
+                int last_row = 0;
                 int step = _position_list_id_export_statistics * 531;
 
 
@@ -777,21 +777,21 @@ namespace PQA_content
                 }
                 // New data is appended below whatever the sheet already holds. Column 3 carries
                 // the statistic label and the data starts at column 4.
-                epta = List_Frequency.Dimension.End.Row;
+                last_row = List_Frequency.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Frequency.Cells[(epta + 1), 3].Value
+                    List_Frequency.Cells[(last_row + 1), 3].Value
                         = datetime_and_number_statistic;
-                    List_Frequency.Cells[epta + 1, 4]
+                    List_Frequency.Cells[last_row + 1, 4]
                         .LoadFromDataTable(dt_final, false);
                 }
 
                 //Интервалы
 
-                ReadDataFromFiles.ReadIntervals data_events =
+                ReadDataFromFiles.ReadIntervals data_intervals =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 2, begin);
-                data_events.Read();
+                data_intervals.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if(begin != end.AddDays(-1))
@@ -799,10 +799,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 2, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -812,19 +812,19 @@ namespace PQA_content
                 }
                 // The four deviation tables share one start row. Each later table drops its first
                 // column so that it sits beside the first, at columns 12, 19 and 25.
-                epta = List_Otkl_V.Dimension.End.Row;
+                last_row = List_Otkl_V.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Otkl_V.Cells[epta + 1, 3]
+                    List_Otkl_V.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Otkl_V.Cells[epta + 1, 4]
+                    List_Otkl_V.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
-                ReadDataFromFiles.ReadIntervals data_events_otkl =
+                ReadDataFromFiles.ReadIntervals data_intervals_otkl =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 3, begin);
-                data_events_otkl.Read();
+                data_intervals_otkl.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -832,10 +832,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 3, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -846,14 +846,14 @@ namespace PQA_content
                 dt_final.Columns.RemoveAt(0);
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Otkl_V.Cells[epta + 1, 12]
+                    List_Otkl_V.Cells[last_row + 1, 12]
                     .LoadFromDataTable(dt_final, false);
                 }
 
-                ReadDataFromFiles.ReadIntervals data_events_23 =
+                ReadDataFromFiles.ReadIntervals data_intervals_23 =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 4, begin);
-                data_events_23.Read();
+                data_intervals_23.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -861,10 +861,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 4, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -875,14 +875,14 @@ namespace PQA_content
                 dt_final.Columns.RemoveAt(0);
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Otkl_V.Cells[epta + 1, 19]
+                    List_Otkl_V.Cells[last_row + 1, 19]
                     .LoadFromDataTable(dt_final, false);
                 }
 
-                ReadDataFromFiles.ReadIntervals data_events_24 =
+                ReadDataFromFiles.ReadIntervals data_intervals_24 =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 5, begin);
-                data_events_24.Read();
+                data_intervals_24.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -890,10 +890,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 5, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -904,16 +904,16 @@ namespace PQA_content
                 dt_final.Columns.RemoveAt(0);
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Otkl_V.Cells[epta + 1, 25]
+                    List_Otkl_V.Cells[last_row + 1, 25]
                     .LoadFromDataTable(dt_final, false);
                 }
 
                 //напряжение несимметрии
 
-                ReadDataFromFiles.ReadIntervals data_events_210 =
+                ReadDataFromFiles.ReadIntervals data_intervals_210 =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[18 + step, 17]).Value),
                                                                             0, 0, 3, 0, begin);
-                data_events_210.Read();
+                data_intervals_210.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -921,10 +921,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[18 + step, 17]).Value),
                                                                             0, 0, 3, 0, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -938,21 +938,21 @@ namespace PQA_content
                 {
                     dt_final.Columns.RemoveAt(1);
                 }
-                epta = List_Nesimmetria.Dimension.End.Row;
+                last_row = List_Nesimmetria.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Nesimmetria.Cells[epta + 1, 3]
+                    List_Nesimmetria.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Nesimmetria.Cells[epta + 1, 4]
+                    List_Nesimmetria.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
                 //напряжение несинусоидальности
 
-                ReadDataFromFiles.ReadIntervals data_events_209_212 =
+                ReadDataFromFiles.ReadIntervals data_intervals_209_212 =
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                             0, 0, 3, 0, begin);
-                data_events_209_212.Read();
+                data_intervals_209_212.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -960,10 +960,10 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadIntervals _data_events =
+                        ReadDataFromFiles.ReadIntervals _data_intervals =
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                            0, 0, 3, 0, datetime);
-                        _data_events.Read();
+                        _data_intervals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -978,24 +978,24 @@ namespace PQA_content
                 {
                     dt_final.Columns.RemoveAt(8);
                 }
-                epta = List_Nesinysoid.Dimension.End.Row;
+                last_row = List_Nesinysoid.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Nesinysoid.Cells[epta + 1, 3]
+                    List_Nesinysoid.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Nesinysoid.Cells[epta + 1, 4]
+                    List_Nesinysoid.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
                 //гармоники
 
-                epta = List_Garmonic.Dimension.End.Row;
+                last_row = List_Garmonic.Dimension.End.Row;
                 for (int i = 0; i < 7; i++)
                 {
-                    ReadDataFromFiles.ReadIntervals data_events_209__209PlusI =
+                    ReadDataFromFiles.ReadIntervals data_intervals_209__209PlusI =
                         new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                             0, 1, 1, i, begin);
-                    data_events_209__209PlusI.Read();
+                    data_intervals_209__209PlusI.Read();
                     dt_final = new DataTable();
                     dt_final = dtable.Copy();
                     if (begin != end.AddDays(-1))
@@ -1003,10 +1003,10 @@ namespace PQA_content
                         for (int iDT = 1; iDT < 1000; iDT++)
                         {
                             DateTime datetime = begin.AddDays(iDT);
-                            ReadDataFromFiles.ReadIntervals _data_events =
+                            ReadDataFromFiles.ReadIntervals _data_intervals =
                                 new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                            0, 1, 1, i, datetime);
-                            _data_events.Read();
+                            _data_intervals.Read();
                             DataTable dt_final_add = new DataTable();
                             dt_final_add = dtable.Copy();
                             dt_final.Merge(dt_final_add);
@@ -1017,18 +1017,18 @@ namespace PQA_content
 
                     if (dt_final.Rows.Count != 0)
                     {
-                        List_Garmonic.Cells[epta + 1, 3]
+                        List_Garmonic.Cells[last_row + 1, 3]
                         .Value = datetime_and_number_statistic;
                         if (i == 0)
                         {
-                            List_Garmonic.Cells[epta + 1, 4]
+                            List_Garmonic.Cells[last_row + 1, 4]
                             .LoadFromDataTable(dt_final, false);
                         }
 
                         if (i != 0)
                         {
                             dt_final.Columns.RemoveAt(0);
-                            List_Garmonic.Cells[epta + 1, 5 + i * 49]
+                            List_Garmonic.Cells[last_row + 1, 5 + i * 49]
                             .LoadFromDataTable(dt_final, false);
                         }
                     }
@@ -1036,14 +1036,14 @@ namespace PQA_content
 
                 //интергармоники
 
-                epta = List_Integarmonic.Dimension.End.Row;
+                last_row = List_Integarmonic.Dimension.End.Row;
 
                 for (int i = 0; i < 7; i++)
                 {
-                    ReadDataFromFiles.ReadIntervals data_events_210_210PlusI =
+                    ReadDataFromFiles.ReadIntervals data_intervals_210_210PlusI =
                         new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[20 + step, 17]).Value),
                                                                             0, 2, 1, i, begin);
-                    data_events_210_210PlusI.Read();
+                    data_intervals_210_210PlusI.Read();
                     dt_final = new DataTable();
                     dt_final = dtable.Copy();
                     if (begin != end.AddDays(-1))
@@ -1051,10 +1051,10 @@ namespace PQA_content
                         for (int iDT = 1; iDT < 1000; iDT++)
                         {
                             DateTime datetime = begin.AddDays(iDT);
-                            ReadDataFromFiles.ReadIntervals _data_events =
+                            ReadDataFromFiles.ReadIntervals _data_intervals =
                                 new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[20 + step, 17]).Value),
                                                                            0, 2, 1, i, datetime);
-                            _data_events.Read();
+                            _data_intervals.Read();
                             DataTable dt_final_add = new DataTable();
                             dt_final_add = dtable.Copy();
                             dt_final.Merge(dt_final_add);
@@ -1065,11 +1065,11 @@ namespace PQA_content
 
                     if (dt_final.Rows.Count != 0)
                     {
-                        List_Integarmonic.Cells[epta + 1, 3]
+                        List_Integarmonic.Cells[last_row + 1, 3]
                         .Value = datetime_and_number_statistic;
                         if (i == 0)
                         {
-                            List_Integarmonic.Cells[epta + 1, 4]
+                            List_Integarmonic.Cells[last_row + 1, 4]
                             .LoadFromDataTable(dt_final, false);
                         }
 
@@ -1078,7 +1078,7 @@ namespace PQA_content
                             dt_final.Columns.RemoveAt(0);
                             // Interharmonic reads work the same way but use a stride of 50. For
                             // example, read 1 starts at column 55.
-                            List_Integarmonic.Cells[epta + 1, 5 + i * 50]
+                            List_Integarmonic.Cells[last_row + 1, 5 + i * 50]
                             .LoadFromDataTable(dt_final, false);
                         }
                     }
@@ -1110,12 +1110,12 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_KF.Dimension.End.Row;
+                last_row = List_KF.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_KF.Cells[epta + 1, 3]
+                    List_KF.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_KF.Cells[epta + 1, 4]
+                    List_KF.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
@@ -1138,20 +1138,20 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_DF.Dimension.End.Row;
+                last_row = List_DF.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_DF.Cells[epta + 1, 3]
+                    List_DF.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_DF.Cells[epta + 1, 4]
+                    List_DF.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
                 // The second and third arguments pick the event kind. Values 0..3 go to dips,
                 // overvoltages, interruptions and rapid changes.
-                ReadDataFromFiles.ReadEvents br_br_pro =
+                ReadDataFromFiles.ReadEvents ev_provals =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 0, begin);
-                br_br_pro.Read();
+                ev_provals.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -1159,9 +1159,9 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadEvents _br_br_pro =
+                        ReadDataFromFiles.ReadEvents _ev_provals =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 0, datetime);
-                        _br_br_pro.Read();
+                        _ev_provals.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -1169,18 +1169,18 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_Provals.Dimension.End.Row;
+                last_row = List_Provals.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Provals.Cells[epta + 1, 3]
+                    List_Provals.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Provals.Cells[epta + 1, 4]
+                    List_Provals.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
-                ReadDataFromFiles.ReadEvents r_rg_rp =
+                ReadDataFromFiles.ReadEvents ev_perenapr =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 1, begin);
-                r_rg_rp.Read();
+                ev_perenapr.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -1188,9 +1188,9 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadEvents _r_rg_rp =
+                        ReadDataFromFiles.ReadEvents _ev_perenapr =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 1, datetime);
-                        _r_rg_rp.Read();
+                        _ev_perenapr.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -1198,18 +1198,18 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_Perenapr.Dimension.End.Row;
+                last_row = List_Perenapr.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Perenapr.Cells[epta + 1, 3]
+                    List_Perenapr.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Perenapr.Cells[epta + 1, 4]
+                    List_Perenapr.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
-                ReadDataFromFiles.ReadEvents pr_pr_pr =
+                ReadDataFromFiles.ReadEvents ev_preryvaniya =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 2, begin);
-                pr_pr_pr.Read();
+                ev_preryvaniya.Read();
                 dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
@@ -1217,9 +1217,9 @@ namespace PQA_content
                     for (int i = 1; i < 1000; i++)
                     {
                         DateTime datetime = begin.AddDays(i);
-                        ReadDataFromFiles.ReadEvents _pr_pr_pr =
+                        ReadDataFromFiles.ReadEvents _ev_preryvaniya =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 2, datetime);
-                        _pr_pr_pr.Read();
+                        _ev_preryvaniya.Read();
                         DataTable dt_final_add = new DataTable();
                         dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
@@ -1227,12 +1227,12 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_Preryvaniya.Dimension.End.Row;
+                last_row = List_Preryvaniya.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_Preryvaniya.Cells[epta + 1, 3]
+                    List_Preryvaniya.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_Preryvaniya.Cells[epta + 1, 4]
+                    List_Preryvaniya.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
 
@@ -1256,12 +1256,12 @@ namespace PQA_content
                             break;
                     }
                 }
-                epta = List_BistrIzmenZnach.Dimension.End.Row;
+                last_row = List_BistrIzmenZnach.Dimension.End.Row;
                 if (dt_final.Rows.Count != 0)
                 {
-                    List_BistrIzmenZnach.Cells[epta + 1, 3]
+                    List_BistrIzmenZnach.Cells[last_row + 1, 3]
                     .Value = datetime_and_number_statistic;
-                    List_BistrIzmenZnach.Cells[epta + 1, 4]
+                    List_BistrIzmenZnach.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
             }
@@ -1386,10 +1386,10 @@ namespace PQA_content
                     ExportDataStatistics(i);
                 }
 
-                string sql_name = dt.ToString("yyyy.MM.dd HH_mm_ss");
+                string dt_string = dt.ToString("yyyy.MM.dd HH_mm_ss");
                 // The file name uses the last statistic's start time and the moment of export. For
                 // example: "PQA протокол (<start>) 2024.01.31 14_05_09.xlsx".
-                report = new FileInfo(path_for_save_export + "\\PQA протокол (" + datetime_statistic_fname + ") " + sql_name + ".xlsx");
+                report = new FileInfo(path_for_save_export + "\\PQA протокол (" + datetime_statistic_fname + ") " + dt_string + ".xlsx");
                 excel.SaveAs(report);
             }
             catch(Exception)
@@ -1464,8 +1464,8 @@ namespace PQA_content
                     ExportArchiveData(i);
                 }
 
-                string sql_name = dt.ToString("yyyy.MM.dd HH_mm_ss");
-                report = new FileInfo(path_for_save_export + "\\" + key + " (" + datetime_statistic_fname + ") " + sql_name + ".xlsx");
+                string dt_string = dt.ToString("yyyy.MM.dd HH_mm_ss");
+                report = new FileInfo(path_for_save_export + "\\" + key + " (" + datetime_statistic_fname + ") " + dt_string + ".xlsx");
                 excel.SaveAs(report);
             }
             catch (Exception)
@@ -1479,11 +1479,11 @@ namespace PQA_content
         public void ExportCurrentData(string path_for_save_export)
         {
             dt = DateTime.Now;
-            string sql_name = dt.ToString("yyyy.MM.dd HH_mm_ss");
+            string dt_string = dt.ToString("yyyy.MM.dd HH_mm_ss");
             // This package is replaced on the next line by one bound to the new file. Only that
             // second package is saved.
             excel = new ExcelPackage(template);
-            FileInfo newFile = new FileInfo(path_for_save_export + "\\PQA копия данных " + sql_name + ".xlsx");
+            FileInfo newFile = new FileInfo(path_for_save_export + "\\PQA копия данных " + dt_string + ".xlsx");
             using (ExcelPackage excel = this.excel = new ExcelPackage(newFile))
             {
                 ExcelWorksheet output_list = excel.Workbook.Worksheets.Add("Данные");
@@ -1517,9 +1517,9 @@ namespace PQA_content
             if (status_export_setdata == 0)
             {
                 dt = DateTime.Now;
-                string sql_name = dt.ToString("yyyy.MM.dd HH_mm_ss");
+                string dt_string = dt.ToString("yyyy.MM.dd HH_mm_ss");
                 excel = new ExcelPackage(template);
-                report = new FileInfo(path_for_save_export + "\\PQA набор данных " + sql_name + ".xlsx");
+                report = new FileInfo(path_for_save_export + "\\PQA набор данных " + dt_string + ".xlsx");
                 using (ExcelPackage excel = this.excel = new ExcelPackage(report))
                 {
                     ExcelWorksheet oSheet = excel.Workbook.Worksheets.Add("Содержание");
@@ -1570,34 +1570,34 @@ namespace PQA_content
             if (status_export_setdata == 1)
             {
                 excel = new ExcelPackage(report);
-                ExcelWorksheet calc = excel.Workbook.Worksheets["Содержание"];
-                int end_row_list_info = calc.Dimension.End.Row;
+                ExcelWorksheet contents_sheet = excel.Workbook.Worksheets["Содержание"];
+                int end_row_list_info = contents_sheet.Dimension.End.Row;
                 // The next sheet number is the last one listed plus one. For example, if the last
                 // row shows 3, a sheet named "4" is added.
-                int current_name_next_list = Convert.ToInt32(calc.Cells[end_row_list_info, 2].Value);
+                int last_sheet_number = Convert.ToInt32(contents_sheet.Cells[end_row_list_info, 2].Value);
 
-                calc.Cells[end_row_list_info + 1, 2].Value = current_name_next_list + 1;
-                calc.Cells[end_row_list_info + 1, 3].Value = name_export_setdata;
-                calc.Cells[end_row_list_info + 1, 3]
-                        .Hyperlink = new ExcelHyperLink("'" + calc.Cells[end_row_list_info + 1, 2].Value.ToString() + "'!B2", name_export_setdata);
+                contents_sheet.Cells[end_row_list_info + 1, 2].Value = last_sheet_number + 1;
+                contents_sheet.Cells[end_row_list_info + 1, 3].Value = name_export_setdata;
+                contents_sheet.Cells[end_row_list_info + 1, 3]
+                        .Hyperlink = new ExcelHyperLink("'" + contents_sheet.Cells[end_row_list_info + 1, 2].Value.ToString() + "'!B2", name_export_setdata);
 
-                for (int i = calc.Dimension.Start.Row; i <= calc.Dimension.End.Row; i++)
+                for (int i = contents_sheet.Dimension.Start.Row; i <= contents_sheet.Dimension.End.Row; i++)
                 {
                     // Borders start one column right of the used range's first column, so column 1
                     // stays unbordered.
-                    for (int j = calc.Dimension.Start.Column + 1; j <= calc.Dimension.End.Column; j++)
+                    for (int j = contents_sheet.Dimension.Start.Column + 1; j <= contents_sheet.Dimension.End.Column; j++)
                     {
-                        calc.Cells[i, j].Style.Border.Top.Style = ExcelBorderStyle.Medium;
-                        calc.Cells[i, j].Style.Border.Bottom.Style = ExcelBorderStyle.Medium;
-                        calc.Cells[i, j].Style.Border.Right.Style = ExcelBorderStyle.Medium;
-                        calc.Cells[i, j].Style.Border.Left.Style = ExcelBorderStyle.Medium;
+                        contents_sheet.Cells[i, j].Style.Border.Top.Style = ExcelBorderStyle.Medium;
+                        contents_sheet.Cells[i, j].Style.Border.Bottom.Style = ExcelBorderStyle.Medium;
+                        contents_sheet.Cells[i, j].Style.Border.Right.Style = ExcelBorderStyle.Medium;
+                        contents_sheet.Cells[i, j].Style.Border.Left.Style = ExcelBorderStyle.Medium;
                     }
                 }
 
-                calc.Cells.AutoFitColumns();
+                contents_sheet.Cells.AutoFitColumns();
 
 
-                ExcelWorksheet output_list = excel.Workbook.Worksheets.Add((current_name_next_list + 1).ToString());
+                ExcelWorksheet output_list = excel.Workbook.Worksheets.Add((last_sheet_number + 1).ToString());
                 output_list.Cells[4, 2].LoadFromDataTable(dtable, true);
                 using (ExcelRange r = output_list.Cells[output_list.Dimension.Address])
                 {

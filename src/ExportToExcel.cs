@@ -256,17 +256,17 @@ namespace PQA_content
                 }
                 list_pqe.Cells[(118) + add_ind_list_id_export_statistics, 19].Value = dtable.Rows[0][14];
                 list_pqe.Cells[(118) + add_ind_list_id_export_statistics, 20].Value = dtable.Rows[0][13];
-                int[] col_param_provalProvSimvol = { 10, 20 };
-                int[] col_value_provalProvSimvol = { 49, 50 };
+                int[] col_harmonic_limits = { 10, 20 };
+                int[] count_harmonic_limits = { 49, 50 };
                 for (int i = 0; i < 2; i++)
                 {
-                    for (int j = 0; j < col_value_provalProvSimvol[i]; j++)
+                    for (int j = 0; j < count_harmonic_limits[i]; j++)
                     {
                         // For the first of the two columns, i = 0 reads source columns 64..112 and
                         // i = 1 reads 163..212. Values go only into the first row of each 6-row
                         // harmonic block, for example rows 122, 128, ... up to row 416 for j = 49.
-                        list_pqe.Cells[(122) + j * 6 + add_ind_list_id_export_statistics, col_param_provalProvSimvol[i]].Value = dtable.Rows[0][(64 + i * 99) + j];
-                        list_pqe.Cells[(122) + j * 6 + add_ind_list_id_export_statistics, col_param_provalProvSimvol[i] + 1].Value = dtable.Rows[0][(15 + i * 98) + j];
+                        list_pqe.Cells[(122) + j * 6 + add_ind_list_id_export_statistics, col_harmonic_limits[i]].Value = dtable.Rows[0][(64 + i * 99) + j];
+                        list_pqe.Cells[(122) + j * 6 + add_ind_list_id_export_statistics, col_harmonic_limits[i] + 1].Value = dtable.Rows[0][(15 + i * 98) + j];
                     }
                 }
             }
@@ -327,7 +327,7 @@ namespace PQA_content
             // ---Запись естественных фликеров
             ExcelWorksheet list_kachestvo = excel.Workbook.Worksheets["Качество измерений"];
             int count_stat_intervals = 0;
-            int limit = 0;
+            int row_offset = 0;
             rds = new ReadStatistics(path_for_open_data, 2, 0, 0);
             rds.Read(0, 0);
             filterstring = "";
@@ -357,26 +357,26 @@ namespace PQA_content
                 // inside this loop do not move the base.
                 if (_position_list_id_export_statistics == 0)
                 {
-                    limit = 0;
+                    row_offset = 0;
                 }
                 else
                 {
                     if (i == 0)
                     {
-                        limit = list_kachestvo.Dimension.End.Row;
+                        row_offset = list_kachestvo.Dimension.End.Row;
                     }
                 }
                 // Проверка на копирование таблицы
-                if (list_kachestvo.Cells[(4) + i * 20 + (limit), 4].Value == null)
+                if (list_kachestvo.Cells[(4) + i * 20 + (row_offset), 4].Value == null)
                 {
                     CopyRangeCells("Качество измерений");
                 }
                 // ---ввод дат уже после копирования таблицы
-                list_kachestvo.Cells[(3) + i * 20 + (limit), 6].Value = found_rows[i][0];
-                list_kachestvo.Cells[(4) + i * 20 + (limit), 6].Value = found_rows[i][1];
+                list_kachestvo.Cells[(3) + i * 20 + (row_offset), 6].Value = found_rows[i][0];
+                list_kachestvo.Cells[(4) + i * 20 + (row_offset), 6].Value = found_rows[i][1];
                 // The block offset and the interval key are stored by position, so later sections
                 // can find an interval's block by its value in column 1.
-                id_kachestvo.Add(i * 20 + (limit));
+                id_kachestvo.Add(i * 20 + (row_offset));
                 els_of_kachestvo.Add(found_rows[i][1].ToString());
             }
             for (int i = 0; i < count_stat_intervals; i++)
@@ -631,8 +631,8 @@ namespace PQA_content
             // 1 - Перенапряжения
             // 2 - Прерывания
             int start_rows = 0;
-            int start_cols = 9;
-            int end_cols = 6;
+            int block_rows = 9;
+            int label_rows = 6;
             for (int i = 0; i < 3; i++)
             {
                 if (i == 1)
@@ -642,8 +642,8 @@ namespace PQA_content
                 if (i == 2)
                 {
                     start_rows = 74;
-                    start_cols = 5;
-                    end_cols = 2;
+                    block_rows = 5;
+                    label_rows = 2;
                 }
 
                 // The same table is read twice. This first pass takes headers and labels, and the
@@ -667,22 +667,23 @@ namespace PQA_content
                     {
                         for (int j2 = 0; j2 < 4; j2++)
                         {
-                            for (int j3 = 0; j3 < end_cols; j3++)
+                            for (int j3 = 0; j3 < label_rows; j3++)
                             {
                                 if (j3 == 0)
                                 {
                                     // The header is written once per block, from the matching row.
-                                    // Labels come from column 1 of the following end_cols rows.
-                                    list_pqe.Cells[(425) + start_rows + j2 * (start_cols) + add_ind_list_id_export_statistics, 6 + j * 2].Value = dtable.Rows[ind][2 + j];
+                                    // Labels come from column 1 of label_rows rows, starting at the
+                                    // matching one.
+                                    list_pqe.Cells[(425) + start_rows + j2 * (block_rows) + add_ind_list_id_export_statistics, 6 + j * 2].Value = dtable.Rows[ind][2 + j];
                                 }
-                                list_pqe.Cells[(426) + start_rows + j2 * (start_cols) + j3 + add_ind_list_id_export_statistics, 4].Value = dtable.Rows[ind + j3][1];
+                                list_pqe.Cells[(426) + start_rows + j2 * (block_rows) + j3 + add_ind_list_id_export_statistics, 4].Value = dtable.Rows[ind + j3][1];
                                 if (j2 < 3)
                                 {
                                     if (j3 == 0)
                                     {
-                                        list_pqe.Cells[(425) + start_rows + j2 * (start_cols) + add_ind_list_id_export_statistics, 22 + j * 2].Value = dtable.Rows[ind][2 + j];
+                                        list_pqe.Cells[(425) + start_rows + j2 * (block_rows) + add_ind_list_id_export_statistics, 22 + j * 2].Value = dtable.Rows[ind][2 + j];
                                     }
-                                    list_pqe.Cells[(426) + start_rows + j2 * (start_cols) + j3 + add_ind_list_id_export_statistics, 19].Value = dtable.Rows[ind + j3][1];
+                                    list_pqe.Cells[(426) + start_rows + j2 * (block_rows) + j3 + add_ind_list_id_export_statistics, 19].Value = dtable.Rows[ind + j3][1];
                                 }
                             }
                         }
@@ -694,13 +695,13 @@ namespace PQA_content
                     {
                         for (int j2 = 0; j2 < 7; j2++) // Параметры с 95%-ом качеством
                         {
-                            for (int j3 = 0; j3 < end_cols; j3++)
+                            for (int j3 = 0; j3 < label_rows; j3++)
                             {
                                 if (j3 == 0)
                                 {
-                                    list_pqe.Cells[(425) + start_rows + j2 * (start_cols) + add_ind_list_id_export_statistics, 6 + j * 2].Value = dtable.Rows[ind][2 + j];
+                                    list_pqe.Cells[(425) + start_rows + j2 * (block_rows) + add_ind_list_id_export_statistics, 6 + j * 2].Value = dtable.Rows[ind][2 + j];
                                 }
-                                list_pqe.Cells[(426) + start_rows + j2 * (start_cols) + j3 + add_ind_list_id_export_statistics, 4].Value = dtable.Rows[ind + j3][1];
+                                list_pqe.Cells[(426) + start_rows + j2 * (block_rows) + j3 + add_ind_list_id_export_statistics, 4].Value = dtable.Rows[ind + j3][1];
                             }
                         }
                     }
@@ -725,21 +726,21 @@ namespace PQA_content
                         for (int j2 = 0; j2 < 6; j2++) // Параметры с 95%-ом качеством
                         {
                             // j3 starts at 1, so the first label row of each block gets no count.
-                            for (int j3 = 1; j3 < end_cols; j3++)
+                            for (int j3 = 1; j3 < label_rows; j3++)
                             {
                                 if (j == 0 || j == 1 || j == 2)
                                 {
                                     // The cell text must parse as an integer. Any other text
                                     // throws FormatException and ends the export.
-                                    list_pqe.Cells[(426) + start_rows + j * (start_cols) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
+                                    list_pqe.Cells[(426) + start_rows + j * (block_rows) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
                                 }
                                 if (j == 3 || j == 4 || j == 5)
                                 {
-                                    list_pqe.Cells[(426) + start_rows + (j - 3) * (start_cols) + j3 + add_ind_list_id_export_statistics, 22 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
+                                    list_pqe.Cells[(426) + start_rows + (j - 3) * (block_rows) + j3 + add_ind_list_id_export_statistics, 22 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
                                 }
                                 if (j == 6)
                                 {
-                                    list_pqe.Cells[(426) + start_rows + (j - 3) * (start_cols) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
+                                    list_pqe.Cells[(426) + start_rows + (j - 3) * (block_rows) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
                                 }
                             }
                         }
@@ -750,9 +751,9 @@ namespace PQA_content
                         // ..., 18.
                         for (int j2 = 0; j2 < 7; j2++) // Параметры с 95%-ом качеством
                         {
-                            for (int j3 = 1; j3 < end_cols; j3++)
+                            for (int j3 = 1; j3 < label_rows; j3++)
                             {
-                                list_pqe.Cells[(426) + start_rows + j * (start_cols) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
+                                list_pqe.Cells[(426) + start_rows + j * (block_rows) + j3 + add_ind_list_id_export_statistics, 6 + j2 * 2].Value = Convert.ToInt32(dtable.Rows[ind + j3][2 + j2].ToString());
                             }
                         }
                     }
@@ -1659,11 +1660,11 @@ namespace PQA_content
             string dt_string = dt.ToString("yyyy.MM.dd HH_mm_ss");
 
             excel = new ExcelPackage(template); // input
-            FileInfo fi_template = new FileInfo(path_for_save_export + @"\PQA копия данных " + dt_string + ".xlsx");
+            FileInfo fi_output = new FileInfo(path_for_save_export + @"\PQA копия данных " + dt_string + ".xlsx");
 
             // A file name that does not exist makes EPPlus start an empty package, which Save then
             // writes to that path.
-            using (ExcelPackage ep = excel = new ExcelPackage(fi_template))  // output
+            using (ExcelPackage ep = excel = new ExcelPackage(fi_output))  // output
             {
                 //----Копия протокола----------------------------------------------
                 ExcelWorksheet worksheet_copy_protocol = excel.Workbook.Worksheets.Add("Данные");

@@ -209,12 +209,12 @@ namespace PQA_content
 
                 // Only rows with a value in the date column become entries in the date list. Their
                 // column 0 text is used as the entry.
-                DataRow[] second_row = DataTables_for_DataGrids.dtable.Select("[Дата‚ время] is not NULL");
-                string[] dates_in_combobox = new string[second_row.Length];
+                DataRow[] date_row_array = DataTables_for_DataGrids.dtable.Select("[Дата‚ время] is not NULL");
+                string[] dates_in_combobox = new string[date_row_array.Length];
 
-                for (int i = 0; i < second_row.Length; i++)
+                for (int i = 0; i < date_row_array.Length; i++)
                 {
-                    dates_in_combobox[i] = second_row[i].ItemArray[0].ToString();
+                    dates_in_combobox[i] = date_row_array[i].ItemArray[0].ToString();
                 }
 
                 comboBox_charts_1.DataSource = dates_in_combobox;
@@ -235,12 +235,12 @@ namespace PQA_content
                 checkbox_for_select_charts[0].Checked = false;
                 int select_index = comboBox_charts_1.SelectedIndex;
 
-                DataRow[] second_row = DataTables_for_DataGrids.dtable.Select("[Дата‚ время] is not NULL");
-                string[] dates_in_combobox = new string[second_row.Length];
+                DataRow[] date_row_array = DataTables_for_DataGrids.dtable.Select("[Дата‚ время] is not NULL");
+                string[] dates_in_combobox = new string[date_row_array.Length];
 
-                for (int i = 0; i < second_row.Length; i++)
+                for (int i = 0; i < date_row_array.Length; i++)
                 {
-                    dates_in_combobox[i] = second_row[i].ItemArray[0].ToString();
+                    dates_in_combobox[i] = date_row_array[i].ItemArray[0].ToString();
                 }
 
                 comboBox_charts_1.DataSource = dates_in_combobox;
@@ -273,7 +273,7 @@ namespace PQA_content
                 // Series labels here come from rows, not columns. These are the four rows that
                 // start at the first dated row, and their column 1 text labels boxes 1–4. This
                 // needs at least one dated row with three rows after it.
-                int index_file_begin_first_df = DataTables_for_DataGrids.dtable.Rows.IndexOf(date_row_array[0]);
+                int index_first_date_row = DataTables_for_DataGrids.dtable.Rows.IndexOf(date_row_array[0]);
 
                 comboBox_charts_1.DataSource = dates_in_combobox;
                 if (select_index < comboBox_charts_1.Items.Count)
@@ -284,7 +284,7 @@ namespace PQA_content
 
                 for (int i = 0; i < 4; i++)
                 {
-                    checkbox_for_select_charts[i + 1].Text = DataTables_for_DataGrids.dtable.Rows[index_file_begin_first_df + i][1].ToString();
+                    checkbox_for_select_charts[i + 1].Text = DataTables_for_DataGrids.dtable.Rows[index_first_date_row + i][1].ToString();
                     checkbox_for_select_charts[i + 1].Visible = true;
                 }
             }
@@ -384,7 +384,6 @@ namespace PQA_content
                 UpdateStatusString();
 
                 string ip = textBox_activeIP.Text;
-                string port = textBox_activenumber.Text;
 
                 int select_device_id = comboBox_monitoring_points.SelectedIndex;
                 // This throws if no cell is selected in the connections grid. The exception is

@@ -216,16 +216,16 @@ namespace PQA_content
                         settings_temp.Add(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["pltdurationvalue"].ToString()
                                           + type_data[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["pltdurationtype"])]);
 
-                        TextBox[] str_title_average = new TextBox[] { textBox_average_archive1,
-                                                                      textBox_average_archive2,
-                                                                      textBox_average_archive3,
-                                                                      textBox_average_archive4,
-                                                                      textBox_average_archive5 };
+                        TextBox[] array_textbox_average = new TextBox[] { textBox_average_archive1,
+                                                                          textBox_average_archive2,
+                                                                          textBox_average_archive3,
+                                                                          textBox_average_archive4,
+                                                                          textBox_average_archive5 };
 
-                        settings_temp.Add(str_title_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalbu"]) - 1].Text);
-                        settings_temp.Add(str_title_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalasymmetry"]) - 1].Text);
-                        settings_temp.Add(str_title_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalnonsinusoidality"]) - 1].Text);
-                        settings_temp.Add(str_title_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalinterharmonic"]) - 1].Text);
+                        settings_temp.Add(array_textbox_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalbu"]) - 1].Text);
+                        settings_temp.Add(array_textbox_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalasymmetry"]) - 1].Text);
+                        settings_temp.Add(array_textbox_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalnonsinusoidality"]) - 1].Text);
+                        settings_temp.Add(array_textbox_average[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalinterharmonic"]) - 1].Text);
 
                         // Each entry must have the form "value unit". Anything in "Т", or in
                         // seconds other than exactly 60, cancels the export because the data must

@@ -556,7 +556,7 @@ namespace PQA_content
         }
 
        
-        private void OuputFirstData_ForScroll()
+        private void OutputFirstData_ForScroll()
         {
             DataTable dtable_for_dgv = new DataTable();
             dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
@@ -663,7 +663,7 @@ namespace PQA_content
                                 // first 1000 rows from the start of the data.
                                 Flags.flag_scroll_down = false;
                                 pictureBox_load_data.Visible = false;
-                                OuputFirstData_ForScroll();
+                                OutputFirstData_ForScroll();
                                 return;
                             }
 
@@ -732,7 +732,7 @@ namespace PQA_content
                         // the success path below.
                         Flags.flag_no_scroll_down = true;
                         pictureBox_load_data.Visible = false;
-                        OuputFirstData_ForScroll();
+                        OutputFirstData_ForScroll();
                         return;
                     }
 

@@ -505,7 +505,7 @@ namespace PQA_content
 
                 // Row 0 is dips, row 1 overvoltages and row 2 interrupts. Each row has 7 boxes,
                 // and array_textbox_T[i] must supply at least 7 values.
-                TextBox[][] all_text_wrapping_T =
+                TextBox[][] array_textboxes_T =
                 {
                     array_textbox_T0,
 
@@ -514,11 +514,11 @@ namespace PQA_content
                     array_textbox_T2
                 };
 
-                for (int i = 0; i < all_text_wrapping_T.Length; i++)
+                for (int i = 0; i < array_textboxes_T.Length; i++)
                 {
                     for (int j = 0; j < 7; j++)
                     {
-                        all_text_wrapping_T[i][j].Text = ExchangeDataForUI.array_textbox_T[i][j];
+                        array_textboxes_T[i][j].Text = ExchangeDataForUI.array_textbox_T[i][j];
                     }
                 }
 
@@ -562,7 +562,7 @@ namespace PQA_content
                     textBox_stat_interrupt_dU0
                 };
 
-                TextBox[][] all_text_wrapping_U =
+                TextBox[][] array_textboxes_U =
                 {
                     array_textbox_U0,
 
@@ -574,7 +574,7 @@ namespace PQA_content
                 // The rows differ in length: dips and overvoltages have 6 boxes, interrupts only
                 // 2. max_for keeps j inside the shorter row, so a new box in any row needs this
                 // limit changed with it.
-                for (int i = 0; i < all_text_wrapping_U.Length; i++)
+                for (int i = 0; i < array_textboxes_U.Length; i++)
                 {
                     int max_for = 6;
 
@@ -582,7 +582,7 @@ namespace PQA_content
 
                     for (int j = 0; j < max_for; j++)
                     {
-                        all_text_wrapping_U[i][j].Text = ExchangeDataForUI.array_textbox_U[i][j];
+                        array_textboxes_U[i][j].Text = ExchangeDataForUI.array_textbox_U[i][j];
                     }
                 }
 

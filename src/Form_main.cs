@@ -232,16 +232,16 @@ namespace PQA_content
                 textBox_interval_for_statistic_kun.Text = array_textboxstatisticinterval[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalnonsinusoidality"]) - 1].Text;
                 textBox_interval_for_statistic_kigm.Text = array_textboxstatisticinterval[Convert.ToInt32(DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["statisticintervalinterharmonic"]) - 1].Text;
 
-                string[] wn_T = { "0017", "0023", "0025" };
+                string[] filenames_T = { "0017", "0023", "0025" };
                 TextBox[] array_dipT = { textBox_stat_dip_dT0, textBox_stat_dip_dT1, textBox_stat_dip_dT2, textBox_stat_dip_dT3, textBox_stat_dip_dT4, textBox_stat_dip_dT5, textBox_stat_dip_dT6 };
                 TextBox[] array_overvoltageT = { textBox_stat_overvoltage_dT0, textBox_stat_overvoltage_dT1, textBox_stat_overvoltage_dT2, textBox_stat_overvoltage_dT3, textBox_stat_overvoltage_dT4, textBox_stat_overvoltage_dT5, textBox_stat_overvoltage_dT6 };
                 TextBox[] array_interruptT = { textBox_stat_interrupt_dT0, textBox_stat_interrupt_dT1, textBox_stat_interrupt_dT2, textBox_stat_interrupt_dT3, textBox_stat_interrupt_dT4, textBox_stat_interrupt_dT5, textBox_stat_interrupt_dT6 };
                 TextBox[][] array_textboxT = { array_dipT, array_overvoltageT, array_interruptT };
-                for (int i_T = 0; i_T < wn_T.Length; i_T++)
+                for (int i_T = 0; i_T < filenames_T.Length; i_T++)
                 {
                     // This overwrites the shared Paths.path_and_part_filename each pass, so any
                     // reader of it afterwards sees the last file opened here.
-                    Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + wn_T[i_T] + ".ds";
+                    Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + filenames_T[i_T] + ".ds";
                     // The file is opened for reading only, shared. A missing file throws, and the
                     // outer catch hides the group.
                     using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
@@ -286,14 +286,14 @@ namespace PQA_content
                         }
                     }
                 }
-                string[] wn_U = { "0019", "0021", "0027" };
+                string[] filenames_U = { "0019", "0021", "0027" };
                 TextBox[] array_dipU = { textBox_stat_dip_dU0, textBox_stat_dip_dU1, textBox_stat_dip_dU2, textBox_stat_dip_dU3, textBox_stat_dip_dU4, textBox_stat_dip_dU5 };
                 TextBox[] array_overvoltageU = { textBox_stat_overvoltage_dU0, textBox_stat_overvoltage_dU1, textBox_stat_overvoltage_dU2, textBox_stat_overvoltage_dU3, textBox_stat_overvoltage_dU4, textBox_stat_overvoltage_dU5 };
                 TextBox[] array_interruptU = { textBox_stat_interrupt_dU, textBox_stat_interrupt_dU0 };
                 TextBox[][] array_textboxU = { array_dipU, array_overvoltageU, array_interruptU };
-                for (int i_U = 0; i_U < wn_U.Length; i_U++)
+                for (int i_U = 0; i_U < filenames_U.Length; i_U++)
                 {
-                    Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + wn_U[i_U] + ".ds";
+                    Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\" + filenames_U[i_U] + ".ds";
                     using (BinaryReader binaryReader = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
                         for (int i_cell = 0; i_cell < 100000; i_cell++)
@@ -308,7 +308,7 @@ namespace PQA_content
                                     array_textboxU[i_U][0].Text = val.ToString();
                                     // Dip and overvoltage files give 6 values and the interruption
                                     // file only 2. This depends on the interruption file being
-                                    // third in wn_U and on array_interruptU having two boxes.
+                                    // third in filenames_U and on array_interruptU having two boxes.
                                     int iquantity = 6;
                                     if (i_U == 2)
                                     {

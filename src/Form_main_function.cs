@@ -149,7 +149,7 @@ namespace PQA_content
 
 
 
-                            int SelectedIndex_comboBox_select_tabControl_f = tabControl_archive_data_f.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_f = tabControl_archive_data_f.SelectedIndex;
 
 
 
@@ -160,13 +160,13 @@ namespace PQA_content
                             ComboBox[] ComboBoxesParam = { comboBox_select_parametrs_archive1_average, comboBox_select_parametrs_archive1_min, comboBox_select_parametrs_archive1_max };
 
 
-                            int SelectedIndex_comboBox_select_tabControl_archive1 = tabControl_archive_data_archive1.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_archive1 = tabControl_archive_data_archive1.SelectedIndex;
 
                             // A sub-tab index of -1 or above 2 throws here, and the outer catch
                             // swallows it, so no read starts.
-                            int SelectedIndex_comboBox_select_groups_archive1_average = ComboBoxesGroup[SelectedIndex_comboBox_select_tabControl_archive1].SelectedIndex;
-                            int SelectedIndex_comboBox_select_subgroups_archive1_average = ComboBoxesSubgroup[SelectedIndex_comboBox_select_tabControl_archive1].SelectedIndex;
-                            int SelectedIndex_comboBox_select_parametrs_archive1_average = ComboBoxesParam[SelectedIndex_comboBox_select_tabControl_archive1].SelectedIndex;
+                            int SelectedIndex_comboBox_select_groups_archive1_average = ComboBoxesGroup[SelectedIndex_tabControl_archive_data_archive1].SelectedIndex;
+                            int SelectedIndex_comboBox_select_subgroups_archive1_average = ComboBoxesSubgroup[SelectedIndex_tabControl_archive_data_archive1].SelectedIndex;
+                            int SelectedIndex_comboBox_select_parametrs_archive1_average = ComboBoxesParam[SelectedIndex_tabControl_archive_data_archive1].SelectedIndex;
 
 
                             
@@ -175,11 +175,11 @@ namespace PQA_content
                             ComboBox[] ComboBoxesSubgroup_archive2 = { comboBox_select_subgroups_archive2_average, comboBox_select_subgroups_archive2_min, comboBox_select_subgroups_archive2_max };
                             ComboBox[] ComboBoxesParam_archive2 = { comboBox_select_parametrs_archive2_average, comboBox_select_parametrs_archive2_min, comboBox_select_parametrs_archive2_max };
 
-                            int SelectedIndex_comboBox_select_tabControl_archive2 = tabControl_archive_data_archive2.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_archive2 = tabControl_archive_data_archive2.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_groups_archive2_average = ComboBoxesGroup_archive2[SelectedIndex_comboBox_select_tabControl_archive2].SelectedIndex;
-                            int SelectedIndex_comboBox_select_subgroups_archive2_average = ComboBoxesSubgroup_archive2[SelectedIndex_comboBox_select_tabControl_archive2].SelectedIndex;
-                            int SelectedIndex_comboBox_select_parametrs_archive2_average = ComboBoxesParam_archive2[SelectedIndex_comboBox_select_tabControl_archive2].SelectedIndex;
+                            int SelectedIndex_comboBox_select_groups_archive2_average = ComboBoxesGroup_archive2[SelectedIndex_tabControl_archive_data_archive2].SelectedIndex;
+                            int SelectedIndex_comboBox_select_subgroups_archive2_average = ComboBoxesSubgroup_archive2[SelectedIndex_tabControl_archive_data_archive2].SelectedIndex;
+                            int SelectedIndex_comboBox_select_parametrs_archive2_average = ComboBoxesParam_archive2[SelectedIndex_tabControl_archive_data_archive2].SelectedIndex;
 
                             
 
@@ -187,11 +187,11 @@ namespace PQA_content
                             ComboBox[] ComboBoxesSubgroup_archive3 = { comboBox_select_subgroups_archive3_average, comboBox_select_subgroups_archive3_min, comboBox_select_subgroups_archive3_max };
                             ComboBox[] ComboBoxesParam_archive3 = { comboBox_select_parametrs_archive3_average, comboBox_select_parametrs_archive3_min, comboBox_select_parametrs_archive3_max };
 
-                            int SelectedIndex_comboBox_select_tabControl_archive3 = tabControl_archive_data_archive3.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_archive3 = tabControl_archive_data_archive3.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_groups_archive3_average = ComboBoxesGroup_archive3[SelectedIndex_comboBox_select_tabControl_archive3].SelectedIndex;
-                            int SelectedIndex_comboBox_select_subgroups_archive3_average = ComboBoxesSubgroup_archive3[SelectedIndex_comboBox_select_tabControl_archive3].SelectedIndex;
-                            int SelectedIndex_comboBox_select_parametrs_archive3_average = ComboBoxesParam_archive3[SelectedIndex_comboBox_select_tabControl_archive3].SelectedIndex;
+                            int SelectedIndex_comboBox_select_groups_archive3_average = ComboBoxesGroup_archive3[SelectedIndex_tabControl_archive_data_archive3].SelectedIndex;
+                            int SelectedIndex_comboBox_select_subgroups_archive3_average = ComboBoxesSubgroup_archive3[SelectedIndex_tabControl_archive_data_archive3].SelectedIndex;
+                            int SelectedIndex_comboBox_select_parametrs_archive3_average = ComboBoxesParam_archive3[SelectedIndex_tabControl_archive_data_archive3].SelectedIndex;
 
 
 
@@ -199,11 +199,11 @@ namespace PQA_content
                             ComboBox[] ComboBoxesSubgroup_archive4 = { comboBox_select_subgroups_archive4_average, comboBox_select_subgroups_archive4_min, comboBox_select_subgroups_archive4_max };
                             ComboBox[] ComboBoxesParam_archive4 = { comboBox_select_parametrs_archive4_average, comboBox_select_parametrs_archive4_min, comboBox_select_parametrs_archive4_max };
 
-                            int SelectedIndex_comboBox_select_tabControl_archive4 = tabControl_archive_data_archive4.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_archive4 = tabControl_archive_data_archive4.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_groups_archive4_average = ComboBoxesGroup_archive4[SelectedIndex_comboBox_select_tabControl_archive4].SelectedIndex;
-                            int SelectedIndex_comboBox_select_subgroups_archive4_average = ComboBoxesSubgroup_archive4[SelectedIndex_comboBox_select_tabControl_archive4].SelectedIndex;
-                            int SelectedIndex_comboBox_select_parametrs_archive4_average = ComboBoxesParam_archive4[SelectedIndex_comboBox_select_tabControl_archive4].SelectedIndex;
+                            int SelectedIndex_comboBox_select_groups_archive4_average = ComboBoxesGroup_archive4[SelectedIndex_tabControl_archive_data_archive4].SelectedIndex;
+                            int SelectedIndex_comboBox_select_subgroups_archive4_average = ComboBoxesSubgroup_archive4[SelectedIndex_tabControl_archive_data_archive4].SelectedIndex;
+                            int SelectedIndex_comboBox_select_parametrs_archive4_average = ComboBoxesParam_archive4[SelectedIndex_tabControl_archive_data_archive4].SelectedIndex;
 
                             
 
@@ -211,21 +211,21 @@ namespace PQA_content
                             ComboBox[] ComboBoxesSubgroup_archive5 = { comboBox_select_subgroups_archive5_average, comboBox_select_subgroups_archive5_min, comboBox_select_subgroups_archive5_max };
                             ComboBox[] ComboBoxesParam_archive5 = { comboBox_select_parametrs_archive5_average, comboBox_select_parametrs_archive5_min, comboBox_select_parametrs_archive5_max };
 
-                            int SelectedIndex_comboBox_select_tabControl_archive5 = tabControl_archive_data_archive5.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_archive5 = tabControl_archive_data_archive5.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_groups_archive5_average = ComboBoxesGroup_archive5[SelectedIndex_comboBox_select_tabControl_archive5].SelectedIndex;
-                            int SelectedIndex_comboBox_select_subgroups_archive5_average = ComboBoxesSubgroup_archive5[SelectedIndex_comboBox_select_tabControl_archive5].SelectedIndex;
-                            int SelectedIndex_comboBox_select_parametrs_archive5_average = ComboBoxesParam_archive5[SelectedIndex_comboBox_select_tabControl_archive5].SelectedIndex;
+                            int SelectedIndex_comboBox_select_groups_archive5_average = ComboBoxesGroup_archive5[SelectedIndex_tabControl_archive_data_archive5].SelectedIndex;
+                            int SelectedIndex_comboBox_select_subgroups_archive5_average = ComboBoxesSubgroup_archive5[SelectedIndex_tabControl_archive_data_archive5].SelectedIndex;
+                            int SelectedIndex_comboBox_select_parametrs_archive5_average = ComboBoxesParam_archive5[SelectedIndex_tabControl_archive_data_archive5].SelectedIndex;
 
 
 
-                            int SelectedIndex_comboBox_select_tabControl_flickers = tabControl_archive_data_flickers.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_flickers = tabControl_archive_data_flickers.SelectedIndex;
 
                             int SelectedIndex_comboBox_select_channel_dip = comboBox_select_channel_dip.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_tabControl_events = tabControl_archive_data_events.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_events = tabControl_archive_data_events.SelectedIndex;
 
-                            int SelectedIndex_comboBox_select_tabControl_energy = tabControl_archive_data_energy.SelectedIndex;
+                            int SelectedIndex_tabControl_archive_data_energy = tabControl_archive_data_energy.SelectedIndex;
 
                             int SelectedIndex_comboBox_select_groups_parameters_energy = comboBox_groups_parameters_energy.SelectedIndex;
 
@@ -344,7 +344,7 @@ namespace PQA_content
                                         }
                                         if (SelectedIndex_tabControl_archive_data == 1)
                                         {
-                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data,"частота", SelectedIndex_comboBox_select_tabControl_f, dt, 0);
+                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data,"частота", SelectedIndex_tabControl_archive_data_f, dt, 0);
                                             readOther.Read();
                                             readOther.ReadMarkers();
                                         }
@@ -353,32 +353,32 @@ namespace PQA_content
                                         {
                                             // The second argument is the archive number, 1 to 5.
                                             // It is one less than the top tab index.
-                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 1, SelectedIndex_comboBox_select_tabControl_archive1, SelectedIndex_comboBox_select_groups_archive1_average, SelectedIndex_comboBox_select_subgroups_archive1_average, SelectedIndex_comboBox_select_parametrs_archive1_average, dt);
+                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 1, SelectedIndex_tabControl_archive_data_archive1, SelectedIndex_comboBox_select_groups_archive1_average, SelectedIndex_comboBox_select_subgroups_archive1_average, SelectedIndex_comboBox_select_parametrs_archive1_average, dt);
                                             readIntervals.Read();
                                             readIntervals.ReadMarkers();
                                         }
 
                                         if (SelectedIndex_tabControl_archive_data == 3)
                                         {
-                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 2, SelectedIndex_comboBox_select_tabControl_archive2, SelectedIndex_comboBox_select_groups_archive2_average, SelectedIndex_comboBox_select_subgroups_archive2_average, SelectedIndex_comboBox_select_parametrs_archive2_average, dt);
+                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 2, SelectedIndex_tabControl_archive_data_archive2, SelectedIndex_comboBox_select_groups_archive2_average, SelectedIndex_comboBox_select_subgroups_archive2_average, SelectedIndex_comboBox_select_parametrs_archive2_average, dt);
                                             readIntervals.Read();
                                             readIntervals.ReadMarkers();
                                         }
                                         if (SelectedIndex_tabControl_archive_data == 4)
                                         {
-                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 3, SelectedIndex_comboBox_select_tabControl_archive3, SelectedIndex_comboBox_select_groups_archive3_average, SelectedIndex_comboBox_select_subgroups_archive3_average, SelectedIndex_comboBox_select_parametrs_archive3_average, dt);
+                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 3, SelectedIndex_tabControl_archive_data_archive3, SelectedIndex_comboBox_select_groups_archive3_average, SelectedIndex_comboBox_select_subgroups_archive3_average, SelectedIndex_comboBox_select_parametrs_archive3_average, dt);
                                             readIntervals.Read();
                                             readIntervals.ReadMarkers();
                                         }
                                         if (SelectedIndex_tabControl_archive_data == 5)
                                         {
-                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 4, SelectedIndex_comboBox_select_tabControl_archive4, SelectedIndex_comboBox_select_groups_archive4_average, SelectedIndex_comboBox_select_subgroups_archive4_average, SelectedIndex_comboBox_select_parametrs_archive4_average, dt);
+                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 4, SelectedIndex_tabControl_archive_data_archive4, SelectedIndex_comboBox_select_groups_archive4_average, SelectedIndex_comboBox_select_subgroups_archive4_average, SelectedIndex_comboBox_select_parametrs_archive4_average, dt);
                                             readIntervals.Read();
                                             readIntervals.ReadMarkers();
                                         }
                                         if (SelectedIndex_tabControl_archive_data == 6)
                                         {
-                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 5, SelectedIndex_comboBox_select_tabControl_archive5, SelectedIndex_comboBox_select_groups_archive5_average, SelectedIndex_comboBox_select_subgroups_archive5_average, SelectedIndex_comboBox_select_parametrs_archive5_average, dt);
+                                            ReadDataFromFiles.ReadIntervals readIntervals = new ReadDataFromFiles.ReadIntervals(Paths.path_for_open_data, 5, SelectedIndex_tabControl_archive_data_archive5, SelectedIndex_comboBox_select_groups_archive5_average, SelectedIndex_comboBox_select_subgroups_archive5_average, SelectedIndex_comboBox_select_parametrs_archive5_average, dt);
                                             readIntervals.Read();
                                             readIntervals.ReadMarkers();
                                         }
@@ -387,7 +387,7 @@ namespace PQA_content
 
                                         if (SelectedIndex_tabControl_archive_data == 7)
                                         {
-                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data, "фликер", SelectedIndex_comboBox_select_tabControl_flickers, dt, 0);
+                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data, "фликер", SelectedIndex_tabControl_archive_data_flickers, dt, 0);
                                             readOther.Read();
                                             readOther.ReadMarkers();
                                         }
@@ -398,11 +398,11 @@ namespace PQA_content
                                         {
                                             // Events sub-tab 4 always reads channel 0, whatever
                                             // the dip channel combo shows.
-                                            if (SelectedIndex_comboBox_select_tabControl_events == 4)
+                                            if (SelectedIndex_tabControl_archive_data_events == 4)
                                             {
                                                 SelectedIndex_comboBox_select_channel_dip = 0;
                                             }
-                                            ReadDataFromFiles.ReadEvents readEvents = new ReadDataFromFiles.ReadEvents(Paths.path_for_open_data, SelectedIndex_comboBox_select_channel_dip, SelectedIndex_comboBox_select_tabControl_events, dt);
+                                            ReadDataFromFiles.ReadEvents readEvents = new ReadDataFromFiles.ReadEvents(Paths.path_for_open_data, SelectedIndex_comboBox_select_channel_dip, SelectedIndex_tabControl_archive_data_events, dt);
                                             readEvents.Read();
                                         }
 
@@ -413,13 +413,13 @@ namespace PQA_content
                                             // For energy, the group combo is passed where the
                                             // other readers take a sub-tab. The energy sub-tab
                                             // goes in the last argument.
-                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data, "энергия", SelectedIndex_comboBox_select_groups_parameters_energy, dt, SelectedIndex_comboBox_select_tabControl_energy);
+                                            ReadDataFromFiles.ReadOther readOther = new ReadDataFromFiles.ReadOther(Paths.path_for_open_data, "энергия", SelectedIndex_comboBox_select_groups_parameters_energy, dt, SelectedIndex_tabControl_archive_data_energy);
                                             readOther.Read();
                                             readOther.ReadMarkers();
 
                                             // Once this is set to true it stays true for any later
                                             // pass, so trimming is off for the rest of the read.
-                                            if (SelectedIndex_comboBox_select_tabControl_energy > 0)
+                                            if (SelectedIndex_tabControl_archive_data_energy > 0)
                                             {
                                                 energy_all_date = true;
                                             }
@@ -569,11 +569,11 @@ namespace PQA_content
                     }
                 }
 
-                // Above 1500 rows, OuputFirstData_ForScroll fills the grid and the table is not
+                // Above 1500 rows, OutputFirstData_ForScroll fills the grid and the table is not
                 // bound directly. Sorting is then turned off in every column.
                 if (DataTables_for_DataGrids.dtable.Rows.Count > 1500)
                 {
-                    OuputFirstData_ForScroll();
+                    OutputFirstData_ForScroll();
 
                     dataGridView_data_archives.MultiSelect = true;
                     dataGridView_data_archives.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;

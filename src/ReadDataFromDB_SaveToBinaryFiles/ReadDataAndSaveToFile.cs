@@ -1183,7 +1183,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
             string table_name_ds;
             string key_tablename = "";
             if (key_temp_file != "") DeleteTempFiles();            
-            int limit_=0;
+            int event_folder_index=0;
             Dictionary<string, string> tblnames_events_type_for_graph = new Dictionary<string, string>
             {
                 {"000", "dip"},
@@ -1219,9 +1219,9 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                 if (tblnames_events_type_for_graph[key_temp_file] == "microsecond_impulse") parametr_orderby = "";
                 table_name_ds = tblnames_events_type_for_graph[key_temp_file];
                 key_tablename = "7" + key_temp_file;
-                if (key_temp_file == "000") limit_ = 0;
-                else limit_ = Convert.ToInt32(key_temp_file.Replace("0", ""));
-                ReadDataFromDB(active_ip_address_device, sql_fields_events_type_for_graph[key_temp_file], table_name_ds, parametr_reading_rows_for_request + parametr_orderby, "005", (key_tablename) + " (" + datetime_for_filename + ").da", limit_, 0);
+                if (key_temp_file == "000") event_folder_index = 0;
+                else event_folder_index = Convert.ToInt32(key_temp_file.Replace("0", ""));
+                ReadDataFromDB(active_ip_address_device, sql_fields_events_type_for_graph[key_temp_file], table_name_ds, parametr_reading_rows_for_request + parametr_orderby, "005", (key_tablename) + " (" + datetime_for_filename + ").da", event_folder_index, 0);
             }            
         }
 

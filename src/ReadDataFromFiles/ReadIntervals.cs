@@ -845,17 +845,17 @@ namespace PQA_content.ReadDataFromFiles
                     while (brdr.BaseStream.Position != brdr.BaseStream.Length)
                     {
                         j++;
-                        // Despite its name, this value is a count of milliseconds, not seconds,
-                        // because it is passed to AddMilliseconds. Each record starts with this
-                        // 8-byte little-endian double. For example, 3 600 000.0 gives 01:00:00 on
-                        // the epoch day, and 86 400 000.0 is exactly one day later.
-                        double seconds = brdr.ReadDouble();
+                        // This value is a count of milliseconds, because it is passed to
+                        // AddMilliseconds. Each record starts with this 8-byte little-endian
+                        // double. For example, 3 600 000.0 gives 01:00:00 on the epoch day, and
+                        // 86 400 000.0 is exactly one day later.
+                        double milliseconds = brdr.ReadDouble();
                         // No time-zone shift is applied, so the time shown is the one stored in
                         // the file. The DateTime keeps Kind Unspecified. A value whose result
                         // falls outside the DateTime range throws ArgumentOutOfRangeException.
                         // That ends the whole read through the catch, and the rows added so far
                         // are kept.
-                        DateTime cur_dt = calendar_start.AddMilliseconds(seconds);
+                        DateTime cur_dt = calendar_start.AddMilliseconds(milliseconds);
                         // There is one float per value column, because the date column is not
                         // stored as a float. A record is therefore 8 + 4 × (columns − 1) bytes.
                         // That is 48 bytes for the 11-column voltage set, 204 for a 50-column mode
@@ -952,10 +952,10 @@ namespace PQA_content.ReadDataFromFiles
                     while (brdr.BaseStream.Position != brdr.BaseStream.Length)
                     {
                         j++;
-                        // This is also a millisecond count from the epoch, not seconds, and is
-                        // handled the same way as in Read.
-                        double seconds = brdr.ReadDouble();
-                        DateTime cur_dt = calendar_start.AddMilliseconds(seconds);
+                        // This is also a millisecond count from the epoch and is handled the
+                        // same way as in Read.
+                        double milliseconds = brdr.ReadDouble();
+                        DateTime cur_dt = calendar_start.AddMilliseconds(milliseconds);
                         // A record holds 19 Int32 values, isfull included, after the 8-byte
                         // timestamp: 8 + 19 × 4 = 84 bytes. A file whose length is not a multiple
                         // of 84 ends in EndOfStreamException after all complete records have been

@@ -125,14 +125,14 @@ namespace PQA_content.ReadDataFromFiles
                             // conversion; 86400000 gives 1970.01.02 00:00:00.
                             DateTime dt = calendar_start.AddMilliseconds(tdm);
 
-                            float[] read_double = new float[columns_names[number_group_parametrs].Length - 1];
-                            for (int i = 0; i < read_double.Length; i++)
+                            float[] values = new float[columns_names[number_group_parametrs].Length - 1];
+                            for (int i = 0; i < values.Length; i++)
                             {
                                 // Frequency and flicker values are rounded to three decimals
                                 // before they are stored; the Single columns hold no extra
                                 // precision from the file.
-                                float ignore_double = (float)Math.Round(reader.ReadSingle(), 3);
-                                read_double[i] = ignore_double;
+                                float value = (float)Math.Round(reader.ReadSingle(), 3);
+                                values[i] = value;
                             }
                             #region
                             DataTables_for_DataGrids.dtable.Rows.Add();
@@ -140,9 +140,9 @@ namespace PQA_content.ReadDataFromFiles
                             // yyyy.MM.dd HH:mm:ss string order, which matches time order.
                             DataTables_for_DataGrids.dtable.Rows[count_rows][0] = dt.ToString("yyyy.MM.dd HH:mm:ss");
 
-                            for (int i = 0; i < read_double.Length; i++)
+                            for (int i = 0; i < values.Length; i++)
                             {
-                                DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = read_double[i];
+                                DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = values[i];
                             }
                             #endregion
                         }
@@ -192,23 +192,23 @@ namespace PQA_content.ReadDataFromFiles
                                 double tdm = reader.ReadDouble();
                                 DateTime dt = calendar_start.AddMilliseconds(tdm);
 
-                                float[] read_double = new float[columns_names[number_group_parametrs].Length - 1];
-                                for (int i = 0; i < read_double.Length; i++)
+                                float[] values = new float[columns_names[number_group_parametrs].Length - 1];
+                                for (int i = 0; i < values.Length; i++)
                                 {
                                     // Interval energy is stored as a Single and divided by 1000
                                     // before rounding; for example 2500.0 becomes 2.5.
-                                    read_double[i] = ((float)reader.ReadSingle()) / 1000;
+                                    values[i] = ((float)reader.ReadSingle()) / 1000;
                                 }
                                 #region
                                 DataTables_for_DataGrids.dtable.Rows.Add();
 
                                 DataTables_for_DataGrids.dtable.Rows[count_rows][0] = dt.ToString("yyyy.MM.dd HH:mm:ss");
 
-                                for (int i = 0; i < read_double.Length; i++)
+                                for (int i = 0; i < values.Length; i++)
                                 {
                                     // Rounding happens after the division, so three decimals are
                                     // kept in the divided value.
-                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = (float)Math.Round(read_double[i], 3);
+                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = (float)Math.Round(values[i], 3);
                                 }
                                 #endregion
                             }
@@ -257,14 +257,14 @@ namespace PQA_content.ReadDataFromFiles
                                 double tdm = reader.ReadDouble();
                                 DateTime dt = calendar_start.AddMilliseconds(tdm);
 
-                                Int64[] read_float = new Int64[columns_names[number_group_parametrs].Length - 1];
+                                Int64[] values = new Int64[columns_names[number_group_parametrs].Length - 1];
 
-                                for (int i = 0; i < read_float.Length; i++)
+                                for (int i = 0; i < values.Length; i++)
                                 {
                                     // Each value in these files takes 12 bytes, an Int64 followed
                                     // by an Int32 that is read only to move past it; dropping the
                                     // Int32 read would shift every later field in the record.
-                                    read_float[i] = reader.ReadInt64();
+                                    values[i] = reader.ReadInt64();
                                     int ignore_int = reader.ReadInt32();
                                 }
                                 #region
@@ -272,12 +272,12 @@ namespace PQA_content.ReadDataFromFiles
 
                                 DataTables_for_DataGrids.dtable.Rows[count_rows][0] = dt.ToString("yyyy.MM.dd HH:mm:ss");
 
-                                for (int i = 0; i < read_float.Length; i++)
+                                for (int i = 0; i < values.Length; i++)
                                 {
                                     // Each value is a 64-bit integer scaled by 1000, rounded to
                                     // three decimals: a stored 1234567 shows as 1234.567 in a
                                     // Double column.
-                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = (double)Math.Round(Convert.ToDouble(read_float[i]) / 1000, 3);
+                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = (double)Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
                                 }
                                 #endregion
                             }
@@ -326,22 +326,22 @@ namespace PQA_content.ReadDataFromFiles
 
                                 // These records carry no leading timestamp, so the array covers
                                 // every column name rather than all but the first.
-                                Int64[] read_float = new Int64[columns_names[number_group_parametrs].Length];
+                                Int64[] values = new Int64[columns_names[number_group_parametrs].Length];
 
-                                for (int i = 0; i < read_float.Length; i++)
+                                for (int i = 0; i < values.Length; i++)
                                 {
                                     // Same 12-byte layout as the interval totals: Int64 value plus
                                     // a skipped Int32, so a record holds eight values and 96 bytes
                                     // with no timestamp.
-                                    read_float[i] = reader.ReadInt64();
+                                    values[i] = reader.ReadInt64();
                                     int ignore_int = reader.ReadInt32();
                                 }
                                 #region
                                 DataTables_for_DataGrids.dtable.Rows.Add();
 
-                                for (int i = 0; i < read_float.Length; i++)
+                                for (int i = 0; i < values.Length; i++)
                                 {
-                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i] = (double)Math.Round(Convert.ToDouble(read_float[i]) / 1000, 3);
+                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i] = (double)Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
                                 }
                                 #endregion
                             }
@@ -435,18 +435,18 @@ namespace PQA_content.ReadDataFromFiles
                             // The marker count is taken from the column list less the date, so
                             // adding a column here changes how many bytes each record is expected
                             // to hold.
-                            int[] read_double = new Int32[columns_names.Length - 1];
-                            for (int i = 0; i < read_double.Length; i++)
+                            int[] values = new Int32[columns_names.Length - 1];
+                            for (int i = 0; i < values.Length; i++)
                             {
-                                read_double[i] = reader.ReadInt32();
+                                values[i] = reader.ReadInt32();
                             }
                             #region
                             DataTables_for_DataGrids.dtable_markers.Rows.Add();
                             DataTables_for_DataGrids.dtable_markers.Rows[count_rows][0] = dt.ToString("yyyy.MM.dd HH:mm:ss");
 
-                            for (int i = 0; i < read_double.Length; i++)
+                            for (int i = 0; i < values.Length; i++)
                             {
-                                DataTables_for_DataGrids.dtable_markers.Rows[count_rows][i + 1] = read_double[i];
+                                DataTables_for_DataGrids.dtable_markers.Rows[count_rows][i + 1] = values[i];
                             }
                             #endregion
                         }

@@ -105,12 +105,12 @@ namespace PQA_content.ReadDataFromFiles
                                 // therefore throws EndOfStreamException even when it would not
                                 // have matched.
                                 _idstatistic = reader.ReadInt32();
-                                int _ddsuintransform;
-                                _ddsuintransform = reader.ReadInt32();
+                                int _isuintransform;
+                                _isuintransform = reader.ReadInt32();
                                 int _idprimaryvoltagetransformer;
                                 _idprimaryvoltagetransformer = reader.ReadInt32();
-                                int _uddsecondaryvoltagetransformer;
-                                _uddsecondaryvoltagetransformer = reader.ReadInt32();
+                                int _idsecondaryvoltagetransformer;
+                                _idsecondaryvoltagetransformer = reader.ReadInt32();
                                 // Floats read from the file go into Decimal columns, and DataTable
                                 // converts each value when the row is filled. A NaN or infinite
                                 // float cannot become a Decimal. It throws, and that is handled
@@ -212,7 +212,7 @@ namespace PQA_content.ReadDataFromFiles
                                     DataRow r = _dtable_settings_statistics_by_id.NewRow();
                                     // The values are taken by position, not by name, so this order
                                     // must match columns_name exactly.
-                                    r.ItemArray = new object[] { _idstatistic, _ddsuintransform, _idprimaryvoltagetransformer, _uddsecondaryvoltagetransformer, _ktuuntypical, _unomphase, _bunomphase, _unominterphase, _bunominterphase, _voltagescheme, _idfrequencynom, _isstandartharmonic, _isfortyharmonicforsymmaryk, _harmonictype, _interharmonictype, _typeureference, _histeresis, _diplimit, _dipdurationmax, _dipdurationmin, _overvoltagelimit, _overvoltagedurationmax, _overvoltagedurationmin, _interruptlimit, _interruptdurationmin, _fastchangelimit, _fastchangedurationmax, _fastchangehistersis, _timestartday, _usetimestartday, _statisticstart, _statisticduration, _excludenonperiodicaleventfromstatistic, _excludefastchangeeventfromstatistic, _excludenonfullintervalfromstatistic, _intervalsynchronizationmeasurementwindow, _statisticintervalbu, _statisticintervalasymmetry, _statisticintervalnonsinusoidality, _statisticintervalinterharmonic, _frequencydurationtype, _frequencydurationvalue, _pstdurationtype, _pstdurationvalue, _pltdurationtype, _pltdurationvalue, _iscalculatestatisticbuplusminuslower };
+                                    r.ItemArray = new object[] { _idstatistic, _isuintransform, _idprimaryvoltagetransformer, _idsecondaryvoltagetransformer, _ktuuntypical, _unomphase, _bunomphase, _unominterphase, _bunominterphase, _voltagescheme, _idfrequencynom, _isstandartharmonic, _isfortyharmonicforsymmaryk, _harmonictype, _interharmonictype, _typeureference, _histeresis, _diplimit, _dipdurationmax, _dipdurationmin, _overvoltagelimit, _overvoltagedurationmax, _overvoltagedurationmin, _interruptlimit, _interruptdurationmin, _fastchangelimit, _fastchangedurationmax, _fastchangehistersis, _timestartday, _usetimestartday, _statisticstart, _statisticduration, _excludenonperiodicaleventfromstatistic, _excludefastchangeeventfromstatistic, _excludenonfullintervalfromstatistic, _intervalsynchronizationmeasurementwindow, _statisticintervalbu, _statisticintervalasymmetry, _statisticintervalnonsinusoidality, _statisticintervalinterharmonic, _frequencydurationtype, _frequencydurationvalue, _pstdurationtype, _pstdurationvalue, _pltdurationtype, _pltdurationvalue, _iscalculatestatisticbuplusminuslower };
                                     _dtable_settings_statistics_by_id.Rows.Add(r);
                                     // Stopping at the first match means later duplicates of the
                                     // same id are never seen.
@@ -403,16 +403,16 @@ namespace PQA_content.ReadDataFromFiles
                                         // This is the index of the row that Rows.Add just
                                         // appended. The row's fields are filled in one at a time
                                         // after it is added.
-                                        int Count = _dtable_settings_statistics_by_id.Rows.Count - 1;
-                                        _dtable_settings_statistics_by_id.Rows[Count][0] = _idstatistic;
-                                        _dtable_settings_statistics_by_id.Rows[Count][1] = _time_zone_type;
-                                        _dtable_settings_statistics_by_id.Rows[Count][2] = _time_zone_number;
+                                        int last_row = _dtable_settings_statistics_by_id.Rows.Count - 1;
+                                        _dtable_settings_statistics_by_id.Rows[last_row][0] = _idstatistic;
+                                        _dtable_settings_statistics_by_id.Rows[last_row][1] = _time_zone_type;
+                                        _dtable_settings_statistics_by_id.Rows[last_row][2] = _time_zone_number;
 
                                         for (int g = 0; g < f.Length; g++)
                                         {
                                             // The floats go into columns 3 onward, in the same
                                             // order as the names after the first three.
-                                            _dtable_settings_statistics_by_id.Rows[Count][3 + g] = f[g];
+                                            _dtable_settings_statistics_by_id.Rows[last_row][3 + g] = f[g];
                                         }
                                     }
 

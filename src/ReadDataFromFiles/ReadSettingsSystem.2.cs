@@ -36,7 +36,7 @@ namespace PQA_content.ReadDataFromFiles
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0002.ds";
 
                 float read_var;
-                int read_count;
+                int skipped_int;
 
                 int[] N_IU = { 100, 220, 230, 380, 400, 660, 690, 1000, 3000, 3150, 3300, 5000, 6000, 6300, 6600, 6900, 10000, 10500, 11000, 13800, 15000, 15750, 16000, 18000, 20000, 22000, 24000, 27000, 27500, 33000, 35000, 36000, 110000, 150000, 220000, 330000, 500000, 750000 };
                 string[] T_IU_1 = { "100", "110", "120", "127", "200", "220", "230" };
@@ -44,7 +44,7 @@ namespace PQA_content.ReadDataFromFiles
                 int[] I_phase_sec = { 1, 2, 5 };
 
                 // 0002.ds is a fixed sequence of fields read strictly in order; the values read
-                // into read_var and read_count are discarded, but they must still be read so that
+                // into read_var and skipped_int are discarded, but they must still be read so that
                 // the fields after them line up. Adding, removing or reordering a read shifts
                 // every later field.
                 using (BinaryReader readStreamPart1 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
@@ -57,14 +57,14 @@ namespace PQA_content.ReadDataFromFiles
                     read_var = readStreamPart1.ReadSingle();
                     float U_interphase = readStreamPart1.ReadSingle();
                     read_var = readStreamPart1.ReadSingle();
-                    read_count = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
                     int U_Ph = readStreamPart1.ReadInt32();
-                    int Ip = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
+                    int f_index = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
                     int summary_harmonic = readStreamPart1.ReadInt32();
                     int grouping_harmonic = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    int clump_available = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    int clamp_number = readStreamPart1.ReadInt32();
                     int id_TT_1 = readStreamPart1.ReadInt32();
                     float KTT = readStreamPart1.ReadSingle();
                     int id_TT_2 = readStreamPart1.ReadInt32();
@@ -72,21 +72,21 @@ namespace PQA_content.ReadDataFromFiles
                     int typeU = readStreamPart1.ReadInt32();
                     float histeresis = readStreamPart1.ReadSingle();
                     int multichannel = readStreamPart1.ReadInt32();
-                    float U_starting = readStreamPart1.ReadSingle();
-                    float U_start = readStreamPart1.ReadSingle();
-                    float U_stop = readStreamPart1.ReadSingle();
-                    float U_end = readStreamPart1.ReadSingle();
-                    float U1H_Un_limitupper_customer = readStreamPart1.ReadSingle();
-                    float U1H_Un_normalupper_customer = readStreamPart1.ReadSingle();
+                    float dip_limit = readStreamPart1.ReadSingle();
+                    float dip_max = readStreamPart1.ReadSingle();
+                    float dip_min = readStreamPart1.ReadSingle();
+                    float over_limit = readStreamPart1.ReadSingle();
+                    float over_max = readStreamPart1.ReadSingle();
+                    float over_min = readStreamPart1.ReadSingle();
                     float interrupt_limit = readStreamPart1.ReadSingle();
                     float interrupt_min = readStreamPart1.ReadSingle();
-                    float UiH_Un_limitupper_customer = readStreamPart1.ReadSingle();
-                    read_count = readStreamPart1.ReadInt32();
-                    float UiH_Un_normalupper_customer = readStreamPart1.ReadSingle();
+                    float fastchange_limit = readStreamPart1.ReadSingle();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    float fastchange_histeresis = readStreamPart1.ReadSingle();
                     int id_microsec_f = readStreamPart1.ReadInt32();
                     double microsec_up = readStreamPart1.ReadDouble();
                     double microsec_low = readStreamPart1.ReadDouble();
-                    read_count = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
                     string input_timeStr = readStreamPart1.ReadString();
                     int multiplicity = readStreamPart1.ReadInt32();
                     string input_dateStr = readStreamPart1.ReadString();
@@ -96,10 +96,10 @@ namespace PQA_content.ReadDataFromFiles
                     int marking_changes = readStreamPart1.ReadInt32();
                     int marking_intervals = readStreamPart1.ReadInt32();
                     int interval_of_test = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
                     int average_f_measure = readStreamPart1.ReadInt32();
                     int average_f_value = readStreamPart1.ReadInt32();
                     int average_Pst_measure = readStreamPart1.ReadInt32();
@@ -108,11 +108,11 @@ namespace PQA_content.ReadDataFromFiles
                     int average_Plt_value = readStreamPart1.ReadInt32();
                     int average_energy_measure = readStreamPart1.ReadInt32();
                     int average_energy_value = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
-                    read_count = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
+                    skipped_int = readStreamPart1.ReadInt32();
                     // These two strings are skipped only to reach the dU registration flag that
                     // follows.
                     readStreamPart1.ReadString();
@@ -125,7 +125,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     // Unit suffixes indexed by the stored measure code: 0 is periods, 1 seconds, 2
                     // minutes, 3 hours. Value 10 with code 2 shows "10 мин".
-                    string[] str_per_second = { " Т", " с", " мин", " ч" };
+                    string[] time_unit_suffixes = { " Т", " с", " мин", " ч" };
                     string[] str_h_harm_subharm = { "гармоники", "группы", "подгруппы" };
 
                     // Each stored code is used directly as an index into its label table; a code
@@ -155,17 +155,17 @@ namespace PQA_content.ReadDataFromFiles
                     }
 
 
-                    ExchangeDataForUI.textBox_f = (new string[] { "50", "60" })[Ip];
+                    ExchangeDataForUI.textBox_f = (new string[] { "50", "60" })[f_index];
 
                     ExchangeDataForUI.textBox_U_phase = U_phase.ToString();
                     ExchangeDataForUI.textBox_U_interphase = U_interphase.ToString();
 
-                    // The stored clump_available value is 1-based, so it is shifted by one to
+                    // The stored clamp_number value is 1-based, so it is shifted by one to
                     // index the name table; a stored 0 would throw and abort the rest of Read. The
                     // raw number is also kept in textBox_Inom because the 0007.ds loop later
                     // matches on it.
-                    ExchangeDataForUI.textBox_id_clump = (new string[] { "Другие (жесткие)", "Другие (гибкие)", "C5", "C10", "C50", "C100", "C500", "C1000", "CF5", "CF10", "CF50", "CF100", "CF500", "CF1000", "CF3000", "CF6000", "CF3000", "C10", "C100", "C1000", "C10" })[clump_available - 1];
-                    ExchangeDataForUI.textBox_Inom = clump_available.ToString();
+                    ExchangeDataForUI.textBox_id_clump = (new string[] { "Другие (жесткие)", "Другие (гибкие)", "C5", "C10", "C50", "C100", "C500", "C1000", "CF5", "CF10", "CF50", "CF100", "CF500", "CF1000", "CF3000", "CF6000", "CF3000", "C10", "C100", "C1000", "C10" })[clamp_number - 1];
+                    ExchangeDataForUI.textBox_Inom = clamp_number.ToString();
 
                     ExchangeDataForUI.textBox_scheme_I = (new string[] { "AB", "BC", "CA", "ABC", "ABCN" })[id_scheme_I];
 
@@ -187,16 +187,16 @@ namespace PQA_content.ReadDataFromFiles
                     ExchangeDataForUI.textBox_events_histeresis = Convert.ToString(histeresis);
 
                     ExchangeDataForUI.textBox_events_multichannel = (new string[] { "фазные", "междуфазные", "фазные+междуфазные" })[multichannel];
-                    ExchangeDataForUI.textBox_events_dip_limit = Convert.ToString(U_starting);
-                    ExchangeDataForUI.textBox_events_dip_max = Convert.ToString(U_start);
-                    ExchangeDataForUI.textBox_events_dip_min = Convert.ToString(U_stop);
-                    ExchangeDataForUI.textBox_events_over_limit = Convert.ToString(U_end);
-                    ExchangeDataForUI.textBox_events_over_max = Convert.ToString(U1H_Un_limitupper_customer);
-                    ExchangeDataForUI.textBox_events_over_min = Convert.ToString(U1H_Un_normalupper_customer);
+                    ExchangeDataForUI.textBox_events_dip_limit = Convert.ToString(dip_limit);
+                    ExchangeDataForUI.textBox_events_dip_max = Convert.ToString(dip_max);
+                    ExchangeDataForUI.textBox_events_dip_min = Convert.ToString(dip_min);
+                    ExchangeDataForUI.textBox_events_over_limit = Convert.ToString(over_limit);
+                    ExchangeDataForUI.textBox_events_over_max = Convert.ToString(over_max);
+                    ExchangeDataForUI.textBox_events_over_min = Convert.ToString(over_min);
                     ExchangeDataForUI.textBox_events_intrrupt_limit = Convert.ToString(interrupt_limit);
                     ExchangeDataForUI.textBox_events_intrrupt_min = Convert.ToString(interrupt_min);
-                    ExchangeDataForUI.textBox_events_fastchange_limit = Convert.ToString(UiH_Un_limitupper_customer);
-                    ExchangeDataForUI.textBox_events_fastchange_histeresis = Convert.ToString(UiH_Un_normalupper_customer);
+                    ExchangeDataForUI.textBox_events_fastchange_limit = Convert.ToString(fastchange_limit);
+                    ExchangeDataForUI.textBox_events_fastchange_histeresis = Convert.ToString(fastchange_histeresis);
 
                     // id_microsec_f selects one of eight fixed rates; index 0 shows 5100, index 7
                     // shows 39.
@@ -205,10 +205,10 @@ namespace PQA_content.ReadDataFromFiles
                     ExchangeDataForUI.textBox_events_microsec_up = microsec_up.ToString();
                     ExchangeDataForUI.textBox_events_microsec_low = microsec_low.ToString();
 
-                    ExchangeDataForUI.textBox_average_f = (average_f_value + str_per_second[average_f_measure]);
-                    ExchangeDataForUI.textBox_average_Pst = (average_Pst_value + str_per_second[average_Pst_measure]);
-                    ExchangeDataForUI.textBox_average_Plt = (average_Plt_value + str_per_second[average_Plt_measure]);
-                    ExchangeDataForUI.textBox_average_energy = (average_energy_value + str_per_second[average_energy_measure]);
+                    ExchangeDataForUI.textBox_average_f = (average_f_value + time_unit_suffixes[average_f_measure]);
+                    ExchangeDataForUI.textBox_average_Pst = (average_Pst_value + time_unit_suffixes[average_Pst_measure]);
+                    ExchangeDataForUI.textBox_average_Plt = (average_Plt_value + time_unit_suffixes[average_Plt_measure]);
+                    ExchangeDataForUI.textBox_average_energy = (average_energy_value + time_unit_suffixes[average_energy_measure]);
 
                     ExchangeDataForUI.textBox_symmary_harmonic = ((new string[] { "50", "40" })[summary_harmonic]);
                     ExchangeDataForUI.textBox_grouping_harmonic = str_h_harm_subharm[grouping_harmonic];
@@ -242,13 +242,13 @@ namespace PQA_content.ReadDataFromFiles
                         {
 
                             int inomkln = readStreamPart3.ReadInt32();
-                            read_count = readStreamPart3.ReadInt32();
+                            skipped_int = readStreamPart3.ReadInt32();
                             float Uclump = readStreamPart3.ReadSingle();
                             float Inomkln = readStreamPart3.ReadSingle();
-                            read_count = readStreamPart3.ReadInt32();
-                            read_count = readStreamPart3.ReadInt32();
+                            skipped_int = readStreamPart3.ReadInt32();
+                            skipped_int = readStreamPart3.ReadInt32();
 
-                            // textBox_Inom still holds the integer written from clump_available at
+                            // textBox_Inom still holds the integer written from clamp_number at
                             // this point; it is reparsed on every record, so the assignment below
                             // must come only after a match, or a later Convert.ToInt32 on a float
                             // string could throw.
@@ -275,30 +275,30 @@ namespace PQA_content.ReadDataFromFiles
                 // the interval number and the flag word f_all.
                 using (BinaryReader readStreamPart4 = new BinaryReader(File.Open(Paths.path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
-                    read_count = readStreamPart4.ReadInt32();
+                    skipped_int = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives1 = readStreamPart4.ReadInt32();
                     int NumberAfterArchiveTimeArchives1 = readStreamPart4.ReadInt32();
                     int f_all1 = readStreamPart4.ReadInt32();
-                    read_count = readStreamPart4.ReadInt32();
+                    skipped_int = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives2 = readStreamPart4.ReadInt32();
                     int NumberAfterArchiveTimeArchives2 = readStreamPart4.ReadInt32();
                     int f_all2 = readStreamPart4.ReadInt32();
-                    read_count = readStreamPart4.ReadInt32();
+                    skipped_int = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives3 = readStreamPart4.ReadInt32();
                     int NumberAfterArchiveTimeArchives3 = readStreamPart4.ReadInt32();
                     int f_all3 = readStreamPart4.ReadInt32();
-                    read_count = readStreamPart4.ReadInt32();
+                    skipped_int = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives4 = readStreamPart4.ReadInt32();
                     int NumberAfterArchiveTimeArchives4 = readStreamPart4.ReadInt32();
                     int f_all4 = readStreamPart4.ReadInt32();
-                    read_count = readStreamPart4.ReadInt32();
+                    skipped_int = readStreamPart4.ReadInt32();
                     int TimeMeasureArchives5 = readStreamPart4.ReadInt32();
                     int NumberAfterArchiveTimeArchives5 = readStreamPart4.ReadInt32();
                     int f_all5 = readStreamPart4.ReadInt32();
 
-                    string[] str_per_second = { " Т", " с", " мин", " ч" };
+                    string[] time_unit_suffixes = { " Т", " с", " мин", " ч" };
 
-                    ExchangeDataForUI.textBox_average_archive1 = NumberAfterArchiveTimeArchives1 + str_per_second[TimeMeasureArchives1];
+                    ExchangeDataForUI.textBox_average_archive1 = NumberAfterArchiveTimeArchives1 + time_unit_suffixes[TimeMeasureArchives1];
                     // f_all is a code from 0 to 7 turned into four checkbox states: average when
                     // above 0, min/max when odd, harmonics when below 5, interharmonics when below
                     // 3 or above 6. For example 5 gives average and min/max on, harmonics and
@@ -318,7 +318,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.checkBox_interharm_archive1 = false;
 
 
-                    ExchangeDataForUI.textBox_average_archive2 = NumberAfterArchiveTimeArchives2 + str_per_second[TimeMeasureArchives2];
+                    ExchangeDataForUI.textBox_average_archive2 = NumberAfterArchiveTimeArchives2 + time_unit_suffixes[TimeMeasureArchives2];
                     ExchangeDataForUI.checkBox_average_archive2 = f_all2 > 0;
 
                     if (f_all2 == 1 || f_all2 == 3 || f_all2 == 5 || f_all2 == 7)
@@ -334,7 +334,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.checkBox_interharm_archive2 = false;
 
 
-                    ExchangeDataForUI.textBox_average_archive3 = NumberAfterArchiveTimeArchives3 + str_per_second[TimeMeasureArchives3];
+                    ExchangeDataForUI.textBox_average_archive3 = NumberAfterArchiveTimeArchives3 + time_unit_suffixes[TimeMeasureArchives3];
                     ExchangeDataForUI.checkBox_average_archive3 = f_all3 > 0;
 
                     if (f_all3 == 1 || f_all3 == 3 || f_all3 == 5 || f_all3 == 7)
@@ -350,7 +350,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.checkBox_interharm_archive3 = false;
 
 
-                    ExchangeDataForUI.textBox_average_archive4 = NumberAfterArchiveTimeArchives4 + str_per_second[TimeMeasureArchives4];
+                    ExchangeDataForUI.textBox_average_archive4 = NumberAfterArchiveTimeArchives4 + time_unit_suffixes[TimeMeasureArchives4];
                     ExchangeDataForUI.checkBox_average_archive4 = f_all4 > 0;
 
                     if (f_all4 == 1 || f_all4 == 3 || f_all4 == 5 || f_all4 == 7)
@@ -366,7 +366,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.checkBox_interharm_archive4 = false;
 
 
-                    ExchangeDataForUI.textBox_average_archive5 = NumberAfterArchiveTimeArchives5 + str_per_second[TimeMeasureArchives5];
+                    ExchangeDataForUI.textBox_average_archive5 = NumberAfterArchiveTimeArchives5 + time_unit_suffixes[TimeMeasureArchives5];
                     ExchangeDataForUI.checkBox_average_archive5 = f_all5 > 0;
 
                     if (f_all5 == 1 || f_all5 == 3 || f_all5 == 5 || f_all5 == 7)
@@ -393,8 +393,8 @@ namespace PQA_content.ReadDataFromFiles
                     int[] winter_summer = new int[24];
                     int[] week_weekend = new int[24];
                     int[] work_time = new int[24];
-                    string[] hh = new string[24];
-                    string[] mm = new string[24];
+                    string[] start_time = new string[24];
+                    string[] end_time = new string[24];
                     int[] enable = new int[24];
 
                     for (int i = 0; i < 24; i++)
@@ -402,8 +402,8 @@ namespace PQA_content.ReadDataFromFiles
                         winter_summer[i] = readStreamPart4.ReadInt32();
                         week_weekend[i] = readStreamPart4.ReadInt32();
                         work_time[i] = readStreamPart4.ReadInt32();
-                        hh[i] = readStreamPart4.ReadString();
-                        mm[i] = readStreamPart4.ReadString();
+                        start_time[i] = readStreamPart4.ReadString();
+                        end_time[i] = readStreamPart4.ReadString();
                         enable[i] = readStreamPart4.ReadInt32();
                     }
 
@@ -425,7 +425,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             // The checkbox is indexed by record number i, not by
@@ -447,7 +447,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 4] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 4] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             ExchangeDataForUI.checkBox_alldays_maxload[i] = true;
@@ -466,7 +466,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 8] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 8] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             ExchangeDataForUI.checkBox_alldays_maxload[i] = true;
@@ -488,7 +488,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 12] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 12] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             ExchangeDataForUI.checkBox_alldays_maxload[i] = true;
@@ -507,7 +507,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 16] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 16] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             ExchangeDataForUI.checkBox_alldays_maxload[i] = true;
@@ -526,7 +526,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     if (work_time[i] == ii)
                                     {
-                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 20] = (hh[i] + "-" + mm[i]);
+                                        ExchangeDataForUI.textBox_alldays_maxload[ii - 1 + 20] = (start_time[i] + "-" + end_time[i]);
                                         if (enable[i] == 1)
                                         {
                                             ExchangeDataForUI.checkBox_alldays_maxload[i] = true;

@@ -761,7 +761,7 @@ namespace PQA_content.ReadDataFromFiles
                         try
                         {
                             fs.ReadInt32();
-                            string test = fs.ReadString();
+                            string date_time = fs.ReadString();
                             fs.ReadInt32();
                             fs.ReadInt32();
                             fs.ReadInt32();
@@ -770,7 +770,7 @@ namespace PQA_content.ReadDataFromFiles
 
                             DataRow ROW = DataTables_for_DataGrids.dtable_log.NewRow();
                             // i + 1 is stored as an int to match the Int32 first column.
-                            ROW.ItemArray = new object[] { i + 1, test, log };
+                            ROW.ItemArray = new object[] { i + 1, date_time, log };
                             DataTables_for_DataGrids.dtable_log.Rows.Add(ROW);
 
                         }

@@ -782,14 +782,14 @@ namespace PQA_content.ReadDataFromFiles
                                     string[] rows = { "A", "B", "C", "AB", "BC", "CA" };
 
                                     //сдвиги какждые 16 байт
-                                    int[] shadow = {4,20,36,52,68,84};
+                                    int[] block_offsets = {4,20,36,52,68,84};
 
                                     for (int i = 0; i < rows.Length; i++)
                                     {
                                         
                                         // Seeking to each block start on its own means a change in
                                         // block contents cannot shift the blocks that follow.
-                                        br.BaseStream.Position = j * 100 + shadow[i];
+                                        br.BaseStream.Position = j * 100 + block_offsets[i];
                                         
                                         DataTables_for_DataGrids.dtable.Rows.Add();
                                         // Record j starts at row j * 7: six phase rows and then
@@ -1252,7 +1252,7 @@ namespace PQA_content.ReadDataFromFiles
 
                     // The block layout is the same as the KU table: a 4-byte ID, then six 16-byte
                     // blocks of four floats, 100 bytes per record.
-                    int[] shadow = {4, 20, 36, 52, 68, 84};
+                    int[] block_offsets = {4, 20, 36, 52, 68, 84};
 
                     using (BinaryReader br = new BinaryReader(File.Open(path_and_part_filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     {
@@ -1271,7 +1271,7 @@ namespace PQA_content.ReadDataFromFiles
                                 for (int i = 0; i < rows_dtable.Length; i++)
                                 {
 
-                                    br.BaseStream.Position = j * 100 + shadow[i];
+                                    br.BaseStream.Position = j * 100 + block_offsets[i];
 
                                     DataTables_for_DataGrids.dtable.Rows.Add();
                                     // Rows again come in blocks of 7 per record, starting at j *
