@@ -74,13 +74,13 @@ namespace PQA_content
                                 // The series is looked up by column name while it was created by
                                 // check box text. The two must be equal, or the indexer throws and
                                 // the rest of the drawing is skipped.
-                                chart1.Series[DataTables_for_DataGrids.dtable.Columns[i + 1].ColumnName.ToString()].Color = DataTables_for_DataGrids.set_colors_for_charts[i];
+                                chart1.Series[DataTables_for_DataGrids.dtable.Columns[i + 1].ColumnName].Color = DataTables_for_DataGrids.set_colors_for_charts[i];
                             }
 
 
                             
                             chart1.Series[checkBox_for_chart_let[i].Text].LegendText = checkBox_for_chart_let[i].Text;
-                            chart1.Series[checkBox_for_chart_let[i].Text].XValueMember = DataTables_for_DataGrids.dtable.Columns[0].ColumnName.ToString();
+                            chart1.Series[checkBox_for_chart_let[i].Text].XValueMember = DataTables_for_DataGrids.dtable.Columns[0].ColumnName;
                             // YValueMembers names a data column directly, so the check box text
                             // must equal a column name of dtable.
                             chart1.Series[checkBox_for_chart_let[i].Text].YValueMembers = checkBox_for_chart_let[i].Text;
@@ -88,7 +88,7 @@ namespace PQA_content
                         }
                         // Boxes after the one named like the last data column have no column
                         // behind them, so the loop stops there even if they are ticked.
-                        if (checkBox_for_chart_let[i].Text == DataTables_for_DataGrids.dtable.Columns[DataTables_for_DataGrids.dtable.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == DataTables_for_DataGrids.dtable.Columns[DataTables_for_DataGrids.dtable.Columns.Count - 1].ColumnName) break;
                     }
 
                     chart1.ChartAreas[0].AxisX.IsMarginVisible = false;
@@ -143,7 +143,7 @@ namespace PQA_content
                             chart1.Series[checkBox_for_chart_let[i].Text].Points.DataBind(list_charts_one_day, dtable_charts_one_day.Columns[1].ColumnName, checkBox_for_chart_let[i].Text, null);
 
                         }
-                        if (checkBox_for_chart_let[i].Text == dtable_charts_one_day.Columns[dtable_charts_one_day.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == dtable_charts_one_day.Columns[dtable_charts_one_day.Columns.Count - 1].ColumnName) break;
                     }
 
 
@@ -255,7 +255,7 @@ namespace PQA_content
                             chart1.Series[checkBox_for_chart_let[i].Text].Points.DataBind(list_charts_one_day, dtable_charts_one_day.Columns[0].ColumnName, checkBox_for_chart_let[i].Text, null);
 
                         }
-                        if (checkBox_for_chart_let[i].Text == dtable_charts_one_day.Columns[dtable_charts_one_day.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == dtable_charts_one_day.Columns[dtable_charts_one_day.Columns.Count - 1].ColumnName) break;
                     }
 
 
@@ -399,7 +399,7 @@ namespace PQA_content
                         }
                         // Stops at the box named like the last transposed column, whatever boxes
                         // come after it.
-                        if (checkBox_for_chart_let[i].Text == dtable_for_chart_bubbles_protocol_162_021.Columns[dtable_for_chart_bubbles_protocol_162_021.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == dtable_for_chart_bubbles_protocol_162_021.Columns[dtable_for_chart_bubbles_protocol_162_021.Columns.Count - 1].ColumnName) break;
                     }
 
 
@@ -516,7 +516,7 @@ namespace PQA_content
                                 checkBox_for_chart_let[i].Text,
                                 null);
                         }
-                        if (checkBox_for_chart_let[i].Text == dtable_for_chart_bubbles_protocol_162_641.Columns[dtable_for_chart_bubbles_protocol_162_641.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == dtable_for_chart_bubbles_protocol_162_641.Columns[dtable_for_chart_bubbles_protocol_162_641.Columns.Count - 1].ColumnName) break;
                     }
 
 
@@ -608,17 +608,17 @@ namespace PQA_content
 
                             if (DataTables_for_DataGrids.type_chart == 0)
                             {
-                                chart1.Series[DataTables_for_DataGrids.dtable_charts_energy.Columns[i + 1].ColumnName.ToString()].Color = DataTables_for_DataGrids.set_colors_for_charts[i];
+                                chart1.Series[DataTables_for_DataGrids.dtable_charts_energy.Columns[i + 1].ColumnName].Color = DataTables_for_DataGrids.set_colors_for_charts[i];
                             }
 
 
 
                             chart1.Series[checkBox_for_chart_let[i].Text].LegendText = checkBox_for_chart_let[i].Text;
-                            chart1.Series[checkBox_for_chart_let[i].Text].XValueMember = DataTables_for_DataGrids.dtable_charts_energy.Columns[0].ColumnName.ToString();
+                            chart1.Series[checkBox_for_chart_let[i].Text].XValueMember = DataTables_for_DataGrids.dtable_charts_energy.Columns[0].ColumnName;
                             chart1.Series[checkBox_for_chart_let[i].Text].YValueMembers = checkBox_for_chart_let[i].Text;
 
                         }
-                        if (checkBox_for_chart_let[i].Text == DataTables_for_DataGrids.dtable_charts_energy.Columns[DataTables_for_DataGrids.dtable_charts_energy.Columns.Count - 1].ColumnName.ToString()) break;
+                        if (checkBox_for_chart_let[i].Text == DataTables_for_DataGrids.dtable_charts_energy.Columns[DataTables_for_DataGrids.dtable_charts_energy.Columns.Count - 1].ColumnName) break;
                     }
 
                     chart1.ChartAreas[0].AxisX.IsMarginVisible = false;

@@ -48,22 +48,22 @@ namespace PQA_content
                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                     {
                         // ДЕВИАЦИЯ D(0%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[7] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[7].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[7] != null && dataGridView_data_archives.Rows[row.Index].Cells[7].Value.ToString() != "")
                         {
                             // The D(0%) column is red for any value above zero, and the D(5%)
                             // column is red above 5, with no limit taken from the marker table.
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[7].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[7].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[7].Value) > 0) dataGridView_data_archives.Rows[row.Index].Cells[7].Style.ForeColor = Color.Red;
                         }
                         // ДЕВИАЦИЯ D(5%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[6] != null && dataGridView_data_archives.Rows[row.Index].Cells[6].Value.ToString() != "")
                         {
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[6].Value) > 5) dataGridView_data_archives.Rows[row.Index].Cells[6].Style.ForeColor = Color.Red;
                         }
 
                         // A non-empty first cell marks the start of a group. The rows that follow
                         // inside the group have an empty first cell and are only reached through
                         // the row.Index + i offsets below.
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                         {
                             count_marker++;
 
@@ -77,17 +77,17 @@ namespace PQA_content
                                 // above it.
                                 if (i < 3)
                                 {
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][9])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][7])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][5])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[4].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[5].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][3])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[5].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][9])) dataGridView_data_archives.Rows[row.Index + i].Cells[2].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[3].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][7])) dataGridView_data_archives.Rows[row.Index + i].Cells[3].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][5])) dataGridView_data_archives.Rows[row.Index + i].Cells[4].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[5].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][3])) dataGridView_data_archives.Rows[row.Index + i].Cells[5].Style.ForeColor = Color.Red;
                                 }
                                 else
                                 {
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][10])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][8])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][6])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[4].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[5].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][4])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[5].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][10])) dataGridView_data_archives.Rows[row.Index + i].Cells[2].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[3].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][8])) dataGridView_data_archives.Rows[row.Index + i].Cells[3].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][6])) dataGridView_data_archives.Rows[row.Index + i].Cells[4].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[5].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][4])) dataGridView_data_archives.Rows[row.Index + i].Cells[5].Style.ForeColor = Color.Red;
                                 }
                             }
                         }
@@ -103,27 +103,27 @@ namespace PQA_content
                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                     {
                         // ДЕВИАЦИЯ D(0%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[6] != null && dataGridView_data_archives.Rows[row.Index].Cells[6].Value.ToString() != "")
                         {
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[6].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[6].Value) > 0) dataGridView_data_archives.Rows[row.Index].Cells[6].Style.ForeColor = Color.Red;
                         }
                         // ДЕВИАЦИЯ D(5%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[5] != null && dataGridView_data_archives.Rows[row.Index].Cells[5].Value.ToString() != "")
                         {
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[5].Value) > 5) dataGridView_data_archives.Rows[row.Index].Cells[5].Style.ForeColor = Color.Red;
                         }
 
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                         {
                             count_marker++;
 
                             // Cells 1 and 2 are red below marker columns 2 and 4. Cells 3 and 4
                             // are red above marker columns 3 and 1. The column order is not
                             // sequential, so keep each pairing as it is.
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Style.ForeColor = Color.Red;
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][4])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Style.ForeColor = Color.Red;
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][3])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3].Style.ForeColor = Color.Red;
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[1].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[row.Index].Cells[1].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[2].Value) < Convert.ToSingle(dt_marking.Rows[count_marker][4])) dataGridView_data_archives.Rows[row.Index].Cells[2].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][3])) dataGridView_data_archives.Rows[row.Index].Cells[3].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[4].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[row.Index].Cells[4].Style.ForeColor = Color.Red;
                         }
                     }
                 }
@@ -139,30 +139,30 @@ namespace PQA_content
                         foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                         {
                             // ДЕВИАЦИЯ D(0%) = фоновое значение
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[4] != null && dataGridView_data_archives.Rows[row.Index].Cells[4].Value.ToString() != "")
                             {
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[4].Value) > 0) dataGridView_data_archives.Rows[row.Index].Cells[4].Style.ForeColor = Color.Red;
                             }
                             // ДЕВИАЦИЯ D(5%) = фоновое значение
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[3] != null && dataGridView_data_archives.Rows[row.Index].Cells[3].Value.ToString() != "")
                             {
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[3].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[3].Value) > 5) dataGridView_data_archives.Rows[row.Index].Cells[3].Style.ForeColor = Color.Red;
                             }
 
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                             {
                                 count_marker++;
-                                Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Value);
+                                Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[1].Value);
                                 Convert.ToSingle(dt_marking.Rows[count_marker][1]);
 
-                                Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Value);
+                                Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[2].Value);
                                 Convert.ToSingle(dt_marking.Rows[count_marker][0]);
 
                                 // The pairing is crossed: cell 1 is checked against marker column
                                 // 2 and cell 2 against column 1, and each is red when above its
                                 // limit.
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Style.ForeColor = Color.Red;
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[1].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[row.Index].Cells[1].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[row.Index].Cells[2].Style.ForeColor = Color.Red;
                             }
                         }
                     }
@@ -175,24 +175,24 @@ namespace PQA_content
                         foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                         {
                             // ДЕВИАЦИЯ D(0%) = фоновое значение
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[5] != null && dataGridView_data_archives.Rows[row.Index].Cells[5].Value.ToString() != "")
                             {
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[5].Value) > 0) dataGridView_data_archives.Rows[row.Index].Cells[5].Style.ForeColor = Color.Red;
                             }
                             // ДЕВИАЦИЯ D(5%) = фоновое значение
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[4] != null && dataGridView_data_archives.Rows[row.Index].Cells[4].Value.ToString() != "")
                             {
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[4].Value) > 5) dataGridView_data_archives.Rows[row.Index].Cells[4].Style.ForeColor = Color.Red;
                             }
 
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                             {
                                 count_marker++;
 
                                 for (int i = 0; i < 6; i++)
                                 {
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Style.ForeColor = Color.Red;
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[row.Index + i].Cells[2].Style.ForeColor = Color.Red;
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[row.Index + i].Cells[3].Style.ForeColor = Color.Red;
                                 }
                             }
                         }
@@ -205,7 +205,7 @@ namespace PQA_content
                     {
                         foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                         {
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                             {
                                 count_marker++;
 
@@ -215,10 +215,10 @@ namespace PQA_content
                                 // rows use the fixed limits 5 and 0.
                                 for (int i = 0; i < 49; i++)
                                 {
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][50 + i])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.Red; // 99%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 1)].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1 + i])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 1)].Cells[2 + i].Style.ForeColor = Color.Red; // 95%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 2)].Cells[2 + i].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 2)].Cells[2 + i].Style.ForeColor = Color.Red; // 5%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 3)].Cells[2 + i].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 3)].Cells[2 + i].Style.ForeColor = Color.Red; // 0%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][50 + i])) dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.Red; // 99%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 1].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1 + i])) dataGridView_data_archives.Rows[row.Index + 1].Cells[2 + i].Style.ForeColor = Color.Red; // 95%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 2].Cells[2 + i].Value) > 5) dataGridView_data_archives.Rows[row.Index + 2].Cells[2 + i].Style.ForeColor = Color.Red; // 5%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 3].Cells[2 + i].Value) > 0) dataGridView_data_archives.Rows[row.Index + 3].Cells[2 + i].Style.ForeColor = Color.Red; // 0%
                                 }
                             }
                         }
@@ -231,7 +231,7 @@ namespace PQA_content
                     {
                         foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                         {
-                            if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                            if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                             {
                                 count_marker++;
 
@@ -239,10 +239,10 @@ namespace PQA_content
                                 // marker rows need columns up to index 100.
                                 for (int i = 0; i < 50; i++)
                                 {
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][51 + i])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.Red; // 99%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 1)].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1 + i])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 1)].Cells[2 + i].Style.ForeColor = Color.Red; // 95%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 2)].Cells[2 + i].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 2)].Cells[2 + i].Style.ForeColor = Color.Red; // 5%
-                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 3)].Cells[2 + i].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + 3)].Cells[2 + i].Style.ForeColor = Color.Red; // 0%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][51 + i])) dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.Red; // 99%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 1].Cells[2 + i].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1 + i])) dataGridView_data_archives.Rows[row.Index + 1].Cells[2 + i].Style.ForeColor = Color.Red; // 95%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 2].Cells[2 + i].Value) > 5) dataGridView_data_archives.Rows[row.Index + 2].Cells[2 + i].Style.ForeColor = Color.Red; // 5%
+                                    if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + 3].Cells[2 + i].Value) > 0) dataGridView_data_archives.Rows[row.Index + 3].Cells[2 + i].Style.ForeColor = Color.Red; // 0%
                                 }
                             }
                         }
@@ -259,24 +259,24 @@ namespace PQA_content
                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                     {
                         // ДЕВИАЦИЯ D(0%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[5] != null && dataGridView_data_archives.Rows[row.Index].Cells[5].Value.ToString() != "")
                         {
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Value) > 0) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[5].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[5].Value) > 0) dataGridView_data_archives.Rows[row.Index].Cells[5].Style.ForeColor = Color.Red;
                         }
                         // ДЕВИАЦИЯ D(5%) = фоновое значение
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[4] != null && dataGridView_data_archives.Rows[row.Index].Cells[4].Value.ToString() != "")
                         {
-                            if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Value) > 5) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[4].Style.ForeColor = Color.Red;
+                            if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index].Cells[4].Value) > 5) dataGridView_data_archives.Rows[row.Index].Cells[4].Style.ForeColor = Color.Red;
                         }
 
-                        if (dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0] != null && dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Value.ToString() != "")
+                        if (dataGridView_data_archives.Rows[row.Index].Cells[0] != null && dataGridView_data_archives.Rows[row.Index].Cells[0].Value.ToString() != "")
                         {
                             count_marker++;
 
                             for (int i = 0; i < 6; i++)
                             {
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[2].Style.ForeColor = Color.Red;
-                                if (Convert.ToSingle(dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index + i)].Cells[3].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[2].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][2])) dataGridView_data_archives.Rows[row.Index + i].Cells[2].Style.ForeColor = Color.Red;
+                                if (Convert.ToSingle(dataGridView_data_archives.Rows[row.Index + i].Cells[3].Value) > Convert.ToSingle(dt_marking.Rows[count_marker][1])) dataGridView_data_archives.Rows[row.Index + i].Cells[3].Style.ForeColor = Color.Red;
                             }
                         }
                     }
@@ -292,15 +292,15 @@ namespace PQA_content
                     {
                         // Marker column 1 holds a validity flag. Any value other than "1" turns
                         // the first cell, the time column, red.
-                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                         // Marker columns 11 to 19 are the first set of flags. Any flag that is not
                         // "0" turns both value cells orange.
                         for (int i = 0; i < 9; i++)
                         {
                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                             {
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Style.ForeColor = Color.DarkOrange;
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Style.ForeColor = Color.DarkOrange;
+                                dataGridView_data_archives.Rows[row.Index].Cells[1].Style.ForeColor = Color.DarkOrange;
+                                dataGridView_data_archives.Rows[row.Index].Cells[2].Style.ForeColor = Color.DarkOrange;
                             }
                         }
 
@@ -311,8 +311,8 @@ namespace PQA_content
                         {
                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                             {
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1].Style.ForeColor = Color.Gold;
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2].Style.ForeColor = Color.Gold;
+                                dataGridView_data_archives.Rows[row.Index].Cells[1].Style.ForeColor = Color.Gold;
+                                dataGridView_data_archives.Rows[row.Index].Cells[2].Style.ForeColor = Color.Gold;
                             }
                         }
                     }
@@ -327,19 +327,19 @@ namespace PQA_content
                     // last, so it wins.
                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                     {
-                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                         for (int i = 0; i < 6; i++)
                         {
                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                             {
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                             }
                         }
                         for (int i = 0; i < 6; i++)
                         {
                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                             {
-                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                             }
                         }
                     }
@@ -353,7 +353,7 @@ namespace PQA_content
                     // are coloured.
                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                     {
-                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                     }
                 }
                 // РЕАКТИВНЫЕ МОЩНОСТИ
@@ -379,12 +379,12 @@ namespace PQA_content
                                     // 5, so cell 4 is never coloured by a flag.
                                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                                     {
-                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                                         for (int i = 0; i < 3; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                             }
                                         }
                                         // i from 3 to 5 reads flags 14 to 16 and colours cells 5
@@ -394,7 +394,7 @@ namespace PQA_content
                                         {
                                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.DarkOrange;
                                             }
                                         }
 
@@ -404,14 +404,14 @@ namespace PQA_content
                                         {
                                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                             }
                                         }
                                         for (int i = 3; i < 6; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.Gold;
                                             }
                                         }
                                     }
@@ -424,12 +424,12 @@ namespace PQA_content
                                     // + i belongs to cell 1 + i for i from 0 to 5.
                                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                                     {
-                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                                         for (int i = 0; i < 6; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                             }
                                         }
 
@@ -437,7 +437,7 @@ namespace PQA_content
                                         {
                                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                             }
                                         }
                                     }
@@ -452,23 +452,23 @@ namespace PQA_content
                                 {
                                     foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                                     {
-                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                                        if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                                         for (int i = 0; i < 3; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[8].Style.ForeColor = Color.DarkOrange;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[9].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[8].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[9].Style.ForeColor = Color.DarkOrange;
                                             }
                                         }
                                         for (int i = 3; i < 6; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][11 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.DarkOrange;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[8].Style.ForeColor = Color.DarkOrange;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[9].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[8].Style.ForeColor = Color.DarkOrange;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[9].Style.ForeColor = Color.DarkOrange;
                                             }
                                         }
 
@@ -476,18 +476,18 @@ namespace PQA_content
                                         {
                                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[8].Style.ForeColor = Color.Gold;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[9].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[8].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[9].Style.ForeColor = Color.Gold;
                                             }
                                         }
                                         for (int i = 3; i < 6; i++)
                                         {
                                             if (dt_marking.Rows[row.Index][2 + i].ToString() != "0")
                                             {
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[2 + i].Style.ForeColor = Color.Gold;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[8].Style.ForeColor = Color.Gold;
-                                                dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[9].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[2 + i].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[8].Style.ForeColor = Color.Gold;
+                                                dataGridView_data_archives.Rows[row.Index].Cells[9].Style.ForeColor = Color.Gold;
                                             }
                                         }
                                     }
@@ -501,13 +501,13 @@ namespace PQA_content
                         {
                             foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                             {
-                                if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                                if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                                 if (comboBox_select_parametrs_archive1_average.SelectedIndex == 0 || comboBox_select_parametrs_archive1_average.SelectedIndex == 1 || comboBox_select_parametrs_archive1_average.SelectedIndex == 2)
                                 {
                                     // Parameters 0 to 2 map straight onto flag columns 11 to 13.
                                     if (dt_marking.Rows[row.Index][11 + comboBox_select_parametrs_archive1_average.SelectedIndex].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                     }
                                 }
                                 // Parameter 3 is not handled here. Parameters 4 to 6 are shifted
@@ -517,7 +517,7 @@ namespace PQA_content
                                 {
                                     if (dt_marking.Rows[row.Index][11 + comboBox_select_parametrs_archive1_average.SelectedIndex - 1].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                     }
                                 }
 
@@ -527,7 +527,7 @@ namespace PQA_content
                                     // 4, and it runs after orange so that gold wins.
                                     if (dt_marking.Rows[row.Index][2 + comboBox_select_parametrs_archive1_average.SelectedIndex].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                     }
                                 }
                                 if (comboBox_select_parametrs_archive1_average.SelectedIndex == 4 || comboBox_select_parametrs_archive1_average.SelectedIndex == 5 || comboBox_select_parametrs_archive1_average.SelectedIndex == 6)
@@ -536,7 +536,7 @@ namespace PQA_content
                                     // shift of one.
                                     if (dt_marking.Rows[row.Index][2 + comboBox_select_parametrs_archive1_average.SelectedIndex - 1].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                        for (int i = 0; i < 49; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                     }
                                 }
                             }
@@ -548,7 +548,7 @@ namespace PQA_content
                         {
                             foreach (DataGridViewRow row in dataGridView_data_archives.Rows)
                             {
-                                if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[0].Style.ForeColor = Color.Red;
+                                if (dt_marking.Rows[row.Index][1].ToString() != "1") dataGridView_data_archives.Rows[row.Index].Cells[0].Style.ForeColor = Color.Red;
                                 if (comboBox_select_parametrs_archive1_average.SelectedIndex == 0 || comboBox_select_parametrs_archive1_average.SelectedIndex == 1 || comboBox_select_parametrs_archive1_average.SelectedIndex == 2)
                                 {
                                     // This uses the same parameter-to-flag mapping as group 1:
@@ -556,14 +556,14 @@ namespace PQA_content
                                     // 6 read columns 14 to 16.
                                     if (dt_marking.Rows[row.Index][11 + comboBox_select_parametrs_archive1_average.SelectedIndex].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                     }
                                 }
                                 if (comboBox_select_parametrs_archive1_average.SelectedIndex == 4 || comboBox_select_parametrs_archive1_average.SelectedIndex == 5 || comboBox_select_parametrs_archive1_average.SelectedIndex == 6)
                                 {
                                     if (dt_marking.Rows[row.Index][11 + comboBox_select_parametrs_archive1_average.SelectedIndex - 1].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
+                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.DarkOrange;
                                     }
                                 }
 
@@ -571,14 +571,14 @@ namespace PQA_content
                                 {
                                     if (dt_marking.Rows[row.Index][2 + comboBox_select_parametrs_archive1_average.SelectedIndex].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                     }
                                 }
                                 if (comboBox_select_parametrs_archive1_average.SelectedIndex == 4 || comboBox_select_parametrs_archive1_average.SelectedIndex == 5 || comboBox_select_parametrs_archive1_average.SelectedIndex == 6)
                                 {
                                     if (dt_marking.Rows[row.Index][2 + comboBox_select_parametrs_archive1_average.SelectedIndex - 1].ToString() != "0")
                                     {
-                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[Convert.ToInt32(row.Index)].Cells[1 + i].Style.ForeColor = Color.Gold;
+                                        for (int i = 0; i < 50; i++) dataGridView_data_archives.Rows[row.Index].Cells[1 + i].Style.ForeColor = Color.Gold;
                                     }
                                 }
                             }

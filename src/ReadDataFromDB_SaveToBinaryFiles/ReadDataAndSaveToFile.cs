@@ -57,7 +57,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
             {                
                 StructuresFiles.Service_information_from_settings[] servise_info_from_settings = new StructuresFiles.Service_information_from_settings[1];
                 string[] ip = active_ip_address_device.Split('.');
-                string[] version_info = Application.ProductVersion.ToString().Split('.');
+                string[] version_info = Application.ProductVersion.Split('.');
                 servise_info_from_settings[0] = new StructuresFiles.Service_information_from_settings("Ресурс-PQA", Convert.ToInt32(active_number_device), Convert.ToInt32(ip[0]), Convert.ToInt32(ip[1]), Convert.ToInt32(ip[2]), Convert.ToInt32(ip[3]), Convert.ToInt32(version_info[0]), Convert.ToInt32(version_info[1]), Convert.ToInt32(version_info[2]));
                 using (BinaryWriter writer = new BinaryWriter(File.Open(path_and_filename, FileMode.Create)))
                 {
@@ -291,7 +291,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                 ReadDataFromDB(active_ip_address_device, arrayFields[counter], dictFilenames[dfn.Key], arrayOrderBy[counter], "001", dfn.Key + ".ds");
             }
             //запись версии ПО в файл, из которого будет читаться версия во время открытия
-            string[] version_info = Application.ProductVersion.ToString().Split('.');
+            string[] version_info = Application.ProductVersion.Split('.');
             WriteDataToStructures write_data = new WriteDataToStructures(null, path_for_save_data, null);
             write_data.WriteDataToStruct_Settings_text_infoTK("0000.ds", Convert.ToInt32(version_info[0]), Convert.ToInt32(version_info[1]), Convert.ToInt32(version_info[2]));
         }

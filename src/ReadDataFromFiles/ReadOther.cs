@@ -197,7 +197,7 @@ namespace PQA_content.ReadDataFromFiles
                                 {
                                     // Interval energy is stored as a Single and divided by 1000
                                     // before rounding; for example 2500.0 becomes 2.5.
-                                    values[i] = ((float)reader.ReadSingle()) / 1000;
+                                    values[i] = reader.ReadSingle() / 1000;
                                 }
                                 #region
                                 DataTables_for_DataGrids.dtable.Rows.Add();
@@ -277,7 +277,7 @@ namespace PQA_content.ReadDataFromFiles
                                     // Each value is a 64-bit integer scaled by 1000, rounded to
                                     // three decimals: a stored 1234567 shows as 1234.567 in a
                                     // Double column.
-                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = (double)Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
+                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i + 1] = Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
                                 }
                                 #endregion
                             }
@@ -341,7 +341,7 @@ namespace PQA_content.ReadDataFromFiles
 
                                 for (int i = 0; i < values.Length; i++)
                                 {
-                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i] = (double)Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
+                                    DataTables_for_DataGrids.dtable.Rows[count_rows][i] = Math.Round(Convert.ToDouble(values[i]) / 1000, 3);
                                 }
                                 #endregion
                             }

@@ -334,7 +334,7 @@ namespace PQA_content.ReadDataFromFiles
                         // Each output row is the order's column header, then the value from row 0
                         // and the value from row 1. The second header text is matched to row 0 and
                         // the third to row 1.
-                        DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows.Add(dTable_local.Columns[i + 1].ColumnName.ToString(), dTable_local.Rows[0][i + 1], dTable_local.Rows[1][i + 1]);
+                        DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows.Add(dTable_local.Columns[i + 1].ColumnName, dTable_local.Rows[0][i + 1], dTable_local.Rows[1][i + 1]);
                     }
                     #endregion
                 }
@@ -385,7 +385,7 @@ namespace PQA_content.ReadDataFromFiles
                     DataTables_for_DataGrids.dtable_settings_statistics_by_id.NewRow();
                     for (int i = 0; i < dTable_local.Columns.Count - 1; i++)
                     {
-                        DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows.Add(dTable_local.Columns[i + 1].ColumnName.ToString(), dTable_local.Rows[0][i + 1], dTable_local.Rows[1][i + 1]);
+                        DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows.Add(dTable_local.Columns[i + 1].ColumnName, dTable_local.Rows[0][i + 1], dTable_local.Rows[1][i + 1]);
                     }
                     #endregion
                 }

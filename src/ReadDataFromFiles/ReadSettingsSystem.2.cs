@@ -142,7 +142,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.label_T_U1 = "Ном. первичное напряжение ТН, В";
                         ExchangeDataForUI.label_T_U2 = "Ном. вторичное напряжение ТН, В";
                         ExchangeDataForUI.textBox_T_U1 = Convert.ToString(N_IU[In_u]);
-                        ExchangeDataForUI.textBox_T_U2 = Convert.ToString(T_IU_1[U_ts]);
+                        ExchangeDataForUI.textBox_T_U2 = T_IU_1[U_ts];
                         
                     }
                     int[] prnUin = { 220, 230, 240 };

@@ -181,7 +181,7 @@ namespace PQA_content.ReadDataFromFiles
                         ExchangeDataForUI.label_T_U1 = "Ном. первичное напряжение ТН, В";
                         ExchangeDataForUI.label_T_U2 = "Ном. вторичное напряжение ТН, В";
                         ExchangeDataForUI.textBox_T_U1 = un_mas[Unom_index_0].ToString();
-                        ExchangeDataForUI.textBox_T_U2 = unt_mas[Unom_index_1].ToString();
+                        ExchangeDataForUI.textBox_T_U2 = unt_mas[Unom_index_1];
                     }
                     int[] unt_2 = new int[] { 220, 230, 240 };
                     if (tip_vklu_0 == 0)
@@ -608,7 +608,7 @@ namespace PQA_content.ReadDataFromFiles
                             float value;
                             index_ = fs.ReadInt32();
                             value = fs.ReadSingle();
-                            ExchangeDataForUI.array_textbox_T[mas1][index_] = ((float)(value / 1000)).ToString();
+                            ExchangeDataForUI.array_textbox_T[mas1][index_] = (value / 1000).ToString();
                         }
                     }
                 }
@@ -721,7 +721,7 @@ namespace PQA_content.ReadDataFromFiles
                 ExchangeDataForUI.array_comboBox_select_datetime_PKE = new string[DataTables_for_DataGrids.dtable.Rows.Count];
                 for (int i = 0; i < DataTables_for_DataGrids.dtable.Rows.Count; i++)
                 {
-                    ExchangeDataForUI.array_comboBox_select_datetime_PKE[i] = DataTables_for_DataGrids.dtable.Rows[i][1] + "" + " (" + DataTables_for_DataGrids.dtable.Rows[i][0] + ")";
+                    ExchangeDataForUI.array_comboBox_select_datetime_PKE[i] = DataTables_for_DataGrids.dtable.Rows[i][1] + " (" + DataTables_for_DataGrids.dtable.Rows[i][0] + ")";
                 }
             }
         }
