@@ -753,9 +753,8 @@ namespace PQA_content
                 ReadDataFromFiles.ReadOther frequency = 
                     new ReadDataFromFiles.ReadOther(path_for_open_data, "частота", 0, begin, 0);
                 frequency.Read();
-                DataTable dt_final = new DataTable();
                 // A copy is taken because the next Read replaces the shared dtable.
-                dt_final = dtable.Copy();
+                DataTable dt_final = dtable.Copy();
                 // When the range is exactly one day, only the begin file is read. Otherwise each
                 // following day is read and merged in, stopping when the date equals end or after
                 // 999 days.
@@ -766,8 +765,7 @@ namespace PQA_content
                         DateTime datetime = begin.AddDays(i);
                         ReadDataFromFiles.ReadOther _frequency = new ReadDataFromFiles.ReadOther(path_for_open_data, "частота", 0, datetime, 0);
                         _frequency.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         // end carries begin's time of day from above, so the loop stops on
                         // end's date.
@@ -792,7 +790,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 2, begin);
                 data_intervals.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if(begin != end.AddDays(-1))
                 {
@@ -803,8 +800,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 2, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -825,7 +821,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 3, begin);
                 data_intervals_otkl.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -836,8 +831,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 3, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -854,7 +848,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 4, begin);
                 data_intervals_23.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -865,8 +858,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 4, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -883,7 +875,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 5, begin);
                 data_intervals_24.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -894,8 +885,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[17 + step, 17]).Value),
                                                                             0, 0, 0, 5, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -914,7 +904,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[18 + step, 17]).Value),
                                                                             0, 0, 3, 0, begin);
                 data_intervals_210.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -925,8 +914,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[18 + step, 17]).Value),
                                                                             0, 0, 3, 0, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -953,7 +941,6 @@ namespace PQA_content
                     new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                             0, 0, 3, 0, begin);
                 data_intervals_209_212.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -964,8 +951,7 @@ namespace PQA_content
                             new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                            0, 0, 3, 0, datetime);
                         _data_intervals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -996,7 +982,6 @@ namespace PQA_content
                         new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                             0, 1, 1, i, begin);
                     data_intervals_209__209PlusI.Read();
-                    dt_final = new DataTable();
                     dt_final = dtable.Copy();
                     if (begin != end.AddDays(-1))
                     {
@@ -1007,8 +992,7 @@ namespace PQA_content
                                 new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[19 + step, 17]).Value),
                                                                            0, 1, 1, i, datetime);
                             _data_intervals.Read();
-                            DataTable dt_final_add = new DataTable();
-                            dt_final_add = dtable.Copy();
+                            DataTable dt_final_add = dtable.Copy();
                             dt_final.Merge(dt_final_add);
                             if (datetime == end)
                                 break;
@@ -1044,7 +1028,6 @@ namespace PQA_content
                         new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[20 + step, 17]).Value),
                                                                             0, 2, 1, i, begin);
                     data_intervals_210_210PlusI.Read();
-                    dt_final = new DataTable();
                     dt_final = dtable.Copy();
                     if (begin != end.AddDays(-1))
                     {
@@ -1055,8 +1038,7 @@ namespace PQA_content
                                 new ReadDataFromFiles.ReadIntervals(path_for_open_data, Convert.ToInt32((List_PQA.Cells[20 + step, 17]).Value),
                                                                            0, 2, 1, i, datetime);
                             _data_intervals.Read();
-                            DataTable dt_final_add = new DataTable();
-                            dt_final_add = dtable.Copy();
+                            DataTable dt_final_add = dtable.Copy();
                             dt_final.Merge(dt_final_add);
                             if (datetime == end)
                                 break;
@@ -1093,7 +1075,6 @@ namespace PQA_content
                 //Фликер
                 ReadDataFromFiles.ReadOther kf = new ReadDataFromFiles.ReadOther(path_for_open_data, "фликер", 0, begin, 0);
                 kf.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1103,8 +1084,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadOther _kf =
                             new ReadDataFromFiles.ReadOther(path_for_open_data, "фликер", 0, datetime, 0);
                         _kf.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -1121,7 +1101,6 @@ namespace PQA_content
 
                 ReadDataFromFiles.ReadOther df = new ReadDataFromFiles.ReadOther(path_for_open_data, "фликер", 1, begin, 0);
                 df.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1131,8 +1110,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadOther _df =
                             new ReadDataFromFiles.ReadOther(path_for_open_data, "фликер", 1, datetime, 0);
                         _df.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -1152,7 +1130,6 @@ namespace PQA_content
                 ReadDataFromFiles.ReadEvents ev_provals =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 0, begin);
                 ev_provals.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1162,8 +1139,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadEvents _ev_provals =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 0, datetime);
                         _ev_provals.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -1181,7 +1157,6 @@ namespace PQA_content
                 ReadDataFromFiles.ReadEvents ev_perenapr =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 1, begin);
                 ev_perenapr.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1191,8 +1166,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadEvents _ev_perenapr =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 1, datetime);
                         _ev_perenapr.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -1210,7 +1184,6 @@ namespace PQA_content
                 ReadDataFromFiles.ReadEvents ev_preryvaniya =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 2, begin);
                 ev_preryvaniya.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1220,8 +1193,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadEvents _ev_preryvaniya =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 2, datetime);
                         _ev_preryvaniya.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;
@@ -1239,7 +1211,6 @@ namespace PQA_content
                 ReadDataFromFiles.ReadEvents rc =
                     new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 3, begin);
                 rc.Read();
-                dt_final = new DataTable();
                 dt_final = dtable.Copy();
                 if (begin != end.AddDays(-1))
                 {
@@ -1249,8 +1220,7 @@ namespace PQA_content
                         ReadDataFromFiles.ReadEvents _rc =
                             new ReadDataFromFiles.ReadEvents(path_for_open_data, 0, 3, datetime);
                         _rc.Read();
-                        DataTable dt_final_add = new DataTable();
-                        dt_final_add = dtable.Copy();
+                        DataTable dt_final_add = dtable.Copy();
                         dt_final.Merge(dt_final_add);
                         if (datetime == end)
                             break;

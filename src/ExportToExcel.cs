@@ -846,10 +846,9 @@ namespace PQA_content
                 // ---Частота
                 ReadOther reOther = new ReadOther(path_for_open_data, "частота", 0, dt1, 0);
                 reOther.Read();
-                DataTable dtable_ = new DataTable();
                 // The copy is kept apart from dtable, which the following reads reuse, so dtable_
                 // alone holds the rows gathered so far.
-                dtable_ = dtable.Copy();
+                DataTable dtable_ = dtable.Copy();
                 // The first day is always read. If dt2 is exactly one day after dt1, only that day
                 // is taken. Otherwise days dt1+1, dt1+2, ... are appended until one equals dt2, up
                 // to 999 more days. Example: dt1 = D 00:00 and dt2 = D+3 00:00 reads D, D+1, D+2
@@ -863,8 +862,7 @@ namespace PQA_content
 
                         ReadOther reOtherN = new ReadOther(path_for_open_data, "частота", 0, x_date, 0);
                         reOtherN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         // Without a primary key, DataTable.Merge appends the rows of the next day.
                         dtable_.Merge(dtableNEW_);
@@ -884,7 +882,6 @@ namespace PQA_content
                 // ---Откл. напряжений
                 ReadIntervals rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 2, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -894,8 +891,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 2, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -912,7 +908,6 @@ namespace PQA_content
                 // ---Несимметрия
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 3, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -922,8 +917,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 3, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -941,7 +935,6 @@ namespace PQA_content
                 // ---Несимметрия
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 4, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -951,8 +944,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 4, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -969,7 +961,6 @@ namespace PQA_content
                 // ---Напряжения
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 5, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -979,8 +970,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 5, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -997,7 +987,6 @@ namespace PQA_content
                 // ---Токи
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[18 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 3, 0, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1007,8 +996,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[18 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 3, 0, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1030,7 +1018,6 @@ namespace PQA_content
                 // ---Токи Несинусоидальность
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[19 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 3, 0, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1040,8 +1027,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[19 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 3, 0, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1066,7 +1052,6 @@ namespace PQA_content
                 {
                     rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[19 + add_ind_list_id_export_statistics, 17].Value), 0, 1, 1, i, dt1);
                     rInterval.Read();
-                    dtable_ = new DataTable();
                     dtable_ = dtable.Copy();
                     if (dt1 != dt2.AddDays(-1))
                     {
@@ -1076,8 +1061,7 @@ namespace PQA_content
 
                             ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[19 + add_ind_list_id_export_statistics, 17].Value), 0, 1, 1, i, x_date);
                             rIntervalN.Read();
-                            DataTable dtableNEW_ = new DataTable();
-                            dtableNEW_ = dtable.Copy();
+                            DataTable dtableNEW_ = dtable.Copy();
 
                             dtable_.Merge(dtableNEW_);
                             if (x_date == dt2)
@@ -1108,7 +1092,6 @@ namespace PQA_content
                 {
                     rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[20 + add_ind_list_id_export_statistics, 17].Value), 0, 2, 1, i, dt1);
                     rInterval.Read();
-                    dtable_ = new DataTable();
                     dtable_ = dtable.Copy();
                     if (dt1 != dt2.AddDays(-1))
                     {
@@ -1118,8 +1101,7 @@ namespace PQA_content
 
                             ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[20 + add_ind_list_id_export_statistics, 17].Value), 0, 2, 1, i, x_date);
                             rIntervalN.Read();
-                            DataTable dtableNEW_ = new DataTable();
-                            dtableNEW_ = dtable.Copy();
+                            DataTable dtableNEW_ = dtable.Copy();
 
                             dtable_.Merge(dtableNEW_);
                             if (x_date == dt2)
@@ -1145,7 +1127,6 @@ namespace PQA_content
                 // ---Флик
                 ReadOther reOther1 = new ReadOther(path_for_open_data, "фликер", 0, dt1, 0);
                 reOther1.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1155,8 +1136,7 @@ namespace PQA_content
 
                         ReadOther reOtherN = new ReadOther(path_for_open_data, "фликер", 0, x_date, 0);
                         reOtherN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1172,7 +1152,6 @@ namespace PQA_content
                 // ---Флик
                 ReadOther reOther2 = new ReadOther(path_for_open_data, "фликер", 1, dt1, 0);
                 reOther2.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1182,8 +1161,7 @@ namespace PQA_content
 
                         ReadOther reOtherN = new ReadOther(path_for_open_data, "фликер", 1, x_date, 0);
                         reOtherN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1200,7 +1178,6 @@ namespace PQA_content
                 // ---Провалы X
                 ReadEvents rEvent = new ReadEvents(path_for_open_data, 0, 0, dt1);
                 rEvent.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1210,8 +1187,7 @@ namespace PQA_content
 
                         ReadEvents rEventN = new ReadEvents(path_for_open_data, 0, 0, x_date);
                         rEventN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1227,7 +1203,6 @@ namespace PQA_content
                 // ---Перенапряжения X
                 ReadEvents rEvent1 = new ReadEvents(path_for_open_data, 0, 1, dt1);
                 rEvent1.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1237,8 +1212,7 @@ namespace PQA_content
 
                         ReadEvents rEventN = new ReadEvents(path_for_open_data, 0, 1, x_date);
                         rEventN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1254,7 +1228,6 @@ namespace PQA_content
                 // ---Прерывания X
                 ReadEvents rEvent2 = new ReadEvents(path_for_open_data, 0, 2, dt1);
                 rEvent2.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1264,8 +1237,7 @@ namespace PQA_content
 
                         ReadEvents rEventN = new ReadEvents(path_for_open_data, 0, 2, x_date);
                         rEventN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1281,7 +1253,6 @@ namespace PQA_content
                 // ---Быстр Измен X
                 ReadEvents rEvent3 = new ReadEvents(path_for_open_data, 0, 3, dt1);
                 rEvent3.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1291,8 +1262,7 @@ namespace PQA_content
 
                         ReadEvents rEventN = new ReadEvents(path_for_open_data, 0, 3, x_date);
                         rEventN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1309,7 +1279,6 @@ namespace PQA_content
                 // ---Напр ПРОВАЛЫ
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 0, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1319,8 +1288,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 0, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1339,7 +1307,6 @@ namespace PQA_content
                 // ---Напр Сингар
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 1, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1349,8 +1316,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 0, 1, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1367,7 +1333,6 @@ namespace PQA_content
                 // ---Токи прерывания
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 1, 0, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1377,8 +1342,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 1, 0, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)
@@ -1397,7 +1361,6 @@ namespace PQA_content
                 // ---Токи Сингар
                 rInterval = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 1, 1, dt1);
                 rInterval.Read();
-                dtable_ = new DataTable();
                 dtable_ = dtable.Copy();
                 if (dt1 != dt2.AddDays(-1))
                 {
@@ -1407,8 +1370,7 @@ namespace PQA_content
 
                         ReadIntervals rIntervalN = new ReadIntervals(path_for_open_data, Convert.ToInt32(list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value), 0, 0, 1, 1, x_date);
                         rIntervalN.Read();
-                        DataTable dtableNEW_ = new DataTable();
-                        dtableNEW_ = dtable.Copy();
+                        DataTable dtableNEW_ = dtable.Copy();
 
                         dtable_.Merge(dtableNEW_);
                         if (x_date == dt2)

@@ -105,10 +105,9 @@ namespace PQA_content
                 // at the first row that matches the combo box text.
                 if (DataTables_for_DataGrids.type_chart == 5)
                 {
-                    DataTable dtable_charts_one_day = new DataTable();
                     // Clone copies only the schema. The empty row added next becomes a blank first
                     // category before the six data rows.
-                    dtable_charts_one_day = DataTables_for_DataGrids.dtable.Clone();
+                    DataTable dtable_charts_one_day = DataTables_for_DataGrids.dtable.Clone();
                     dtable_charts_one_day.Rows.Add();
 
                     // The filter quotes the combo text with single quotes, so a quote inside the
@@ -229,8 +228,7 @@ namespace PQA_content
                 // Type 6 shows a single matching row as columns, after one leading empty row.
                 if (DataTables_for_DataGrids.type_chart == 6)
                 {
-                    DataTable dtable_charts_one_day = new DataTable();
-                    dtable_charts_one_day = DataTables_for_DataGrids.dtable.Clone();
+                    DataTable dtable_charts_one_day = DataTables_for_DataGrids.dtable.Clone();
                     dtable_charts_one_day.Rows.Add();
 
                     string combo_sel_text = "[Дата‚ время] = '" + comboBox_charts_1.Text + "'";
@@ -321,8 +319,7 @@ namespace PQA_content
                 // row per channel with four value columns.
                 if (DataTables_for_DataGrids.type_chart == 7)
                 {
-                    DataTable bubbles = new DataTable();
-                    bubbles = DataTables_for_DataGrids.dtable.Clone();
+                    DataTable bubbles = DataTables_for_DataGrids.dtable.Clone();
 
                     string combo_sel_text = "[Дата‚ время] = '" + comboBox_charts_1.Text + "'";
                     DataRow[] days = DataTables_for_DataGrids.dtable.Select(combo_sel_text);
@@ -452,8 +449,7 @@ namespace PQA_content
                 // those names.
                 if (DataTables_for_DataGrids.type_chart == 8)
                 {
-                    DataTable bubbles = new DataTable();
-                    bubbles = DataTables_for_DataGrids.dtable.Clone();
+                    DataTable bubbles = DataTables_for_DataGrids.dtable.Clone();
 
                     string combo_sel_text = "[Дата‚ время] = '" + comboBox_charts_1.Text + "'";
                     DataRow[] days = DataTables_for_DataGrids.dtable.Select(combo_sel_text);
@@ -564,7 +560,6 @@ namespace PQA_content
                 // energy values drawn as lines.
                 if (DataTables_for_DataGrids.type_chart == 9)
                 {
-                    DataTables_for_DataGrids.dtable_charts_energy = new DataTable();
                     DataTables_for_DataGrids.dtable_charts_energy = DataTables_for_DataGrids.dtable.Clone();
                     for (int i = 1; i < DataTables_for_DataGrids.dtable_charts_energy.Columns.Count; i++)
                     {
@@ -631,7 +626,6 @@ namespace PQA_content
                 {
                     // Type 10 converts every column, including column 0, to Int64, so column 0
                     // must also hold numbers.
-                    DataTables_for_DataGrids.dtable_charts_energy = new DataTable();
                     DataTables_for_DataGrids.dtable_charts_energy = DataTables_for_DataGrids.dtable.Clone();
                     for (int i = 0; i < DataTables_for_DataGrids.dtable_charts_energy.Columns.Count; i++)
                     {

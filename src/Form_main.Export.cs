@@ -182,9 +182,7 @@ namespace PQA_content
                 {
                     // формирование последовательности идентификаторов после подтверждения
                     list_id_export_statistics = new System.Collections.Generic.List<string>();
-                    int numbers_intervals_PKE_temp = 0;
-
-                    numbers_intervals_PKE_temp = Convert.ToInt32(comboBox_numbers_intervals_menu_export_PKE.Text);
+                    int numbers_intervals_PKE_temp = Convert.ToInt32(comboBox_numbers_intervals_menu_export_PKE.Text);
 
                     for (int i = 0; i < numbers_intervals_PKE_temp; i++)
                     {

@@ -21,7 +21,7 @@ namespace PQA_content
             {
                 // The marker table is copied so that reading it here never changes the shared
                 // table that other views also use.
-                DataTable dt_marking = new DataTable();
+                DataTable dt_marking;
 
                 // In scroll mode the markers come from the table built for scrolling, so its rows
                 // must line up with the rows currently shown in the grid.

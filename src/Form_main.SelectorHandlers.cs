@@ -497,8 +497,7 @@ namespace PQA_content
                 // day's result must be copied before the next Read replaces it.
                 readevent.Read();
 
-                DataTable dtbl_dates_and_sortby = new DataTable();
-                dtbl_dates_and_sortby = DataTables_for_DataGrids.dtable.Copy();
+                DataTable dtbl_dates_and_sortby = DataTables_for_DataGrids.dtable.Copy();
                 // Days are read one by one from MinDate until a day equals MaxDate, with at most
                 // 999 days after MinDate. For example, MinDate 1 March and MaxDate 10 March read
                 // ten days and stop at j = 9.
@@ -510,8 +509,7 @@ namespace PQA_content
                             tabControl_archive_data_events.SelectedIndex, onlydate1);
                     readevent1.Read();
 
-                    DataTable dtbl_dates_and_sortby1 = new DataTable();
-                    dtbl_dates_and_sortby1 = DataTables_for_DataGrids.dtable.Copy();
+                    DataTable dtbl_dates_and_sortby1 = DataTables_for_DataGrids.dtable.Copy();
                     // Each day's rows are merged into the accumulated table, which starts from the
                     // MinDate day.
                     dtbl_dates_and_sortby.Merge(dtbl_dates_and_sortby1);
@@ -520,7 +518,6 @@ namespace PQA_content
                         break;
                     }
                 }
-                DataTables_for_DataGrids.dtable = new DataTable();
                 DataTables_for_DataGrids.dtable = dtbl_dates_and_sortby.Copy();
 
                 // DataSource is set to null first so the grid fully rebinds to the new table.
@@ -558,8 +555,7 @@ namespace PQA_content
        
         private void OutputFirstData_ForScroll()
         {
-            DataTable dtable_for_dgv = new DataTable();
-            dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
+            DataTable dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
             // The grid shows only the first 1000 rows. Later rows come in through the scroll slice
             // rebuilds.
             for (int row_for_dgv = 0; row_for_dgv < 1000; row_for_dgv++)
@@ -607,8 +603,7 @@ namespace PQA_content
                             pictureBox_load_data.Visible = true;
 
 
-                            DataTable dtable_for_dgv = new DataTable();
-                            dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
+                            DataTable dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
 
                             // The first column holds the date-time, which is the only link between
                             // a grid row and its row in the full table. Timestamps must be unique,
@@ -620,7 +615,6 @@ namespace PQA_content
                             int index_for_dtable = DataTables_for_DataGrids.dtable.Rows.IndexOf(result[0]);
 
                             //копируем структуру отметок для вывода со смещением окна так, как отметки ассоциированы с временем
-                            DataTables_for_DataGrids.dtable_markers_for_scroll = new DataTable();
                             DataTables_for_DataGrids.dtable_markers_for_scroll = DataTables_for_DataGrids.dtable_markers.Clone();
 
                             for (int row_for_dgv = 0; row_for_dgv < 1000; row_for_dgv++)
@@ -686,8 +680,7 @@ namespace PQA_content
 
                     pictureBox_load_data.Visible = true;
 
-                    DataTable dtable_for_dgv = new DataTable();
-                    dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
+                    DataTable dtable_for_dgv = DataTables_for_DataGrids.dtable.Clone();
 
                     string datetimestring = dataGridView_data_archives[0, dataGridView_data_archives.FirstDisplayedScrollingRowIndex].Value.ToString();
 

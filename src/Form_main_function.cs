@@ -111,8 +111,7 @@ namespace PQA_content
 
                             // запоминаем выбор пользователя: 
                             DateTime dt = dateTimePicker_select_date.Value;
-                            string text_mode_temp = "";
-                            text_mode_temp = textBox_mode.Text;
+                            string text_mode_temp = textBox_mode.Text;
                             int SelectedIndex_tabControl_archive_data = tabControl_archive_data.SelectedIndex;
                             int SelectedIndex_tabControl_archive_data_statistics = tabControl_archive_data_statistics.SelectedIndex;
                             int SelectedIndex_comboBox_select_days_statistics_U = comboBox_select_days_statistics_U.SelectedIndex;

@@ -1228,7 +1228,6 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
         //чтение данных с БД и запись в бинарный файл
         private void ReadDataFromDB(string ip_server, string filds, string table, string paramert_reading_rows, string type_read_data, string filename_for_save, int aver_min_max = 0, int all_harm_interharm = 0)
         {
-            int count_columns = 0;
             if (ExceptionReadData.status_exception_read_error == false) return;
             if ((max_number_of_read_attempts < 1) || (ExceptionReadData.status_exception_read_error == false))
             {
@@ -1251,7 +1250,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     myCommand.Fill(myDataSet);
                     dtable = myDataSet.Tables[0];
                     connection.Close();
-                    count_columns = dtable.Columns.Count;
+                    int count_columns = dtable.Columns.Count;
                     int count_rows = dtable.Rows.Count;
                     if (type_read_data == "002")
                     {

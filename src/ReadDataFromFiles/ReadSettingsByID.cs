@@ -783,7 +783,6 @@ namespace PQA_content.ReadDataFromFiles
                 // dtable_markers, and a table read from any other file in export mode is dropped.
                 if (datatable_for_save == 0)
                 {
-                    DataTables_for_DataGrids.dtable = new DataTable();
                     // Copy duplicates both the schema and the rows. Later changes to the shared
                     // table therefore do not affect the local one.
                     DataTables_for_DataGrids.dtable = _dtable_settings_statistics_by_id.Copy();
@@ -793,7 +792,6 @@ namespace PQA_content.ReadDataFromFiles
                 // saving. It holds the same columns as the file that was just read.
                 if (datatable_for_save == 1)
                 {
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable();
                     DataTables_for_DataGrids.dtable_settings_statistics_by_id = _dtable_settings_statistics_by_id.Copy();
                 }
 

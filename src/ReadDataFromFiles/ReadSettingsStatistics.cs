@@ -141,9 +141,7 @@ namespace PQA_content.ReadDataFromFiles
                 }
 
                 // The shared table is only replaced after every read from it has finished.
-                // Assigning the new DataTable first has no effect, because the Copy right after it
-                // replaces the reference.
-                DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                 #endregion
             }
 
@@ -179,7 +177,7 @@ namespace PQA_content.ReadDataFromFiles
                     dTable_local.Rows[i][4] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["df_limitlower"];
                 }
 
-                DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                 #endregion
             }
 
@@ -215,7 +213,7 @@ namespace PQA_content.ReadDataFromFiles
                         dTable_local.Rows[i][2] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["k0u_normalupper"];
                     }
 
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                     #endregion
                 }
 
@@ -244,7 +242,7 @@ namespace PQA_content.ReadDataFromFiles
                         dTable_local.Rows[i][2] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["k2u_normalupper"];
                     }
 
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                     #endregion
                 }
                 if (select_parametrs == 2)
@@ -274,7 +272,7 @@ namespace PQA_content.ReadDataFromFiles
                         dTable_local.Rows[i][2] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["ku_normalupper"];
                     }
 
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                     #endregion
                 }
                 // Harmonic orders 2–50. This branch builds a wide two-row table first, then turns
@@ -423,7 +421,7 @@ namespace PQA_content.ReadDataFromFiles
                         dTable_local.Rows[i][2] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["pst_normalupper"];
                     }
 
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                     #endregion
                 }
 
@@ -452,7 +450,7 @@ namespace PQA_content.ReadDataFromFiles
                         dTable_local.Rows[i][2] = DataTables_for_DataGrids.dtable_settings_statistics_by_id.Rows[0]["plt_normalupper"];
                     }
 
-                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = new DataTable(); DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
+                    DataTables_for_DataGrids.dtable_settings_statistics_by_id = dTable_local.Copy();
                     #endregion
                 }
             }

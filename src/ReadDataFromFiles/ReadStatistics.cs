@@ -1398,7 +1398,6 @@ namespace PQA_content.ReadDataFromFiles
                                 // Entries for IDs unknown to 1000.da are skipped and add no rows.
                                 if (List_of_measuring_point.ContainsKey(rec_id))
                                 {
-                                    start_U = "";
                                     end_U = "";
                                     start_U = float_A.ToString();
                                     DataTables_for_DataGrids.dtable.Rows.Add();
@@ -1457,11 +1456,10 @@ namespace PQA_content.ReadDataFromFiles
                                 float float_A = binaryReader.ReadSingle();
                                 if (List_of_measuring_point.ContainsKey(rec_id))
                                 {
-                                    string start_U1 = "";
                                     string end_U1 = "";
                                     // The file value is divided by 1000 before display. For
                                     // example, 20 is shown as 0.02.
-                                    start_U1 = (float_A / 1000).ToString();
+                                    string start_U1 = (float_A / 1000).ToString();
                                     DataTables_for_DataGrids.dtable.Rows[row_d][0] = List_of_measuring_point[rec_id] + " (" + Number_of_record[rec_id].ToString() + ")";
                                     //end
                                     for (int j = 0; j < 6; j++)
