@@ -1276,8 +1276,8 @@ namespace PQA_content
                     // duplicates block i into the next block. For example, with three statistics
                     // there are two copies: rows 1..531 go to 532..1062, then rows 532..1062 go to
                     // 1063..1593.
-                    List.Cells[1 + step_left * i, 1, 531 + step_left * i, 35].Copy
-                    (List.Cells[532 + step_left * i, 1]);
+                    List.Cells[1 + step_left * i, 1, step_left * (i + 1), 35].Copy
+                    (List.Cells[step_left * (i + 1) + 1, 1]);
                     // Clear row 2, columns 4..8, in each copied block. The statistic count written
                     // at [2, 8] should appear only in the first block.
                     List.Cells[2 + step_left * (i + 1), 4, 2 + step_left * (i + 1), 8].Clear();

@@ -1433,7 +1433,7 @@ namespace PQA_content
                 {
                     // Block i (rows 1+531i..531+531i, columns 1..65) is copied to start at row 532
                     // + 531i, so each new block is a copy of the one before.
-                    list_export.Cells[(1 + amount_row * i), 1, (531 + amount_row * i), 65].Copy(list_export.Cells[532 + amount_row * i, 1]);
+                    list_export.Cells[(1 + amount_row * i), 1, (amount_row * (i + 1)), 65].Copy(list_export.Cells[amount_row * (i + 1) + 1, 1]);
                     // Очистка ячеек при копировании таблицы
                     list_export.Cells[(2 + amount_row * (i + 1)), 4, (2 + amount_row * (i + 1)), 8].Clear();
 

@@ -121,13 +121,12 @@ namespace PQA_content
                                                                  textBox_K0U_nd, textBox_K2U_pd, textBox_K2U_nd,
                                                                  textBox_KU_pd, textBox_KU_nd};
 
-                // Exactly 14 boxes. The count is hard-coded to match textBox_df_averages, not
-                // taken from its length.
-                for (int n1 = 0; n1 < 14; n1++) // Очистка регистрируемых среднестатистический ПКЭ
+                // Exactly 14 boxes. Both loops take the count from textBox_df_averages.Length.
+                for (int n1 = 0; n1 < textBox_df_averages.Length; n1++) // Очистка регистрируемых среднестатистический ПКЭ
                 {
                     textBox_df_averages[n1].Text = "";
                 }
-                for (int n1 = 0; n1 < 14; n1++)// Отображение Регистрируемых среднестатистический ПКЭ
+                for (int n1 = 0; n1 < textBox_df_averages.Length; n1++)// Отображение Регистрируемых среднестатистический ПКЭ
                 {
                     // Table columns 1..14 map in order to pdv, pdn, ndv, ndn, Pst, Plt, K0U, K2U
                     // and KU (pd/nd pairs). Column 0 is not shown.
@@ -265,7 +264,7 @@ namespace PQA_content
                                     // 20000 shows as 20.
                                     array_date[i][0].Text = (value_minf / 1000).ToString(); // Найдена запись текущей статистики                     
 
-                                    for (int i1 = 1; i1 < 7; i1++)
+                                    for (int i1 = 1; i1 < array_date[i].Length; i1++)
                                     {
                                         reader_timedate.ReadInt32();
                                         reader_timedate.ReadInt32();
@@ -317,14 +316,11 @@ namespace PQA_content
                                         // used for durations.
                                         array_level[i][0].Text = (value_minf).ToString(); // Найдена запись текущей статистики
 
-                                        // Dips and overvoltages read 6 values. The interruption
-                                        // row (i == 2) reads only 2 records, matching the two
-                                        // boxes in array_textbox6.
-                                        int stat = 6;
-                                        if (i == 2)
-                                        {
-                                            stat = 2;
-                                        }
+                                        // One record is read per box in the row: dips and
+                                        // overvoltages read 6 values, and the interruption row
+                                        // (i == 2) reads only 2, matching the two boxes in
+                                        // array_textbox6.
+                                        int stat = array_level[i].Length;
 
                                         for (int i1 = 1; i1 < stat; i1++)
                                         {

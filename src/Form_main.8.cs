@@ -198,7 +198,7 @@ namespace PQA_content
 
                 // Both arrays have 24 controls: the first 12 are all-days limits and the next 12
                 // are day limits. The source arrays must keep the same order and length.
-                for (int i = 0; i < 24; i++)
+                for (int i = 0; i < array_textbox_alldays_day.Length; i++)
                 {
                     array_textbox_alldays_day[i].Text =
                     ExchangeDataForUI.textBox_alldays_maxload[i];
@@ -250,7 +250,7 @@ namespace PQA_content
 
                 // The 14 values follow the textbox order above: four frequency deviation limits,
                 // then Pst, Plt, K0U, K2U and KU, each as a pair.
-                for (int i = 0; i < 14; i++)
+                for (int i = 0; i < array_textbox_df_Pst_Plt_K0U_K2U.Length; i++)
                 {
                     array_textbox_df_Pst_Plt_K0U_K2U[i].Text =
                     ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU[i].ToString();
@@ -258,14 +258,14 @@ namespace PQA_content
 
                 // The harmonics grid needs at least 49 columns and two rows. Row 0 holds normal
                 // limits and row 1 holds upper limits.
-                for (int i = 0; i < 49; i++)
+                for (int i = 0; i < ExchangeDataForUI.kun_normalupper.Length; i++)
                 {
                     dataGridView_harmonics.Rows[0].Cells[i].Value = ExchangeDataForUI.kun_normalupper[i];
                     dataGridView_harmonics.Rows[1].Cells[i].Value = ExchangeDataForUI.kun_limitupper[i];
                 }
 
                 // The interharmonics grid needs 50 columns with the same two-row layout.
-                for (int i = 0; i < 50; i++)
+                for (int i = 0; i < ExchangeDataForUI.kuih_normalupper.Length; i++)
                 {
                     dataGridView_interharmonics.Rows[0].Cells[i].Value = ExchangeDataForUI.kuih_normalupper[i];
                     dataGridView_interharmonics.Rows[1].Cells[i].Value = ExchangeDataForUI.kuih_limitupper[i];
@@ -315,7 +315,7 @@ namespace PQA_content
                 // the source array.
                 for (int i = 0; i < array_textbox_T.Length; i++)
                 {
-                    for (int j = 0; j < 7; j++)
+                    for (int j = 0; j < array_textbox_T[i].Length; j++)
                     {
                         array_textbox_T[i][j].Text =
                         ExchangeDataForUI.array_textbox_T[i][j];
@@ -359,12 +359,9 @@ namespace PQA_content
                 {
 
                     // Dip and overvoltage have six voltage boxes each, but interruption has only
-                    // two, so the inner loop bound shrinks for the third group.
-                    int I = 6;
-                    if (i == 2)
-                    {
-                        I = 2;
-                    }
+                    // two, so the inner loop bound, taken from each group's length, shrinks for
+                    // the third group.
+                    int I = array_textbox_dU[i].Length;
                     for (int j = 0; j < I; j++)
                     {
                         array_textbox_dU[i][j].Text =

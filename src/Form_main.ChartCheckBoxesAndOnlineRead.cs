@@ -130,7 +130,7 @@ namespace PQA_content
 
                 if (comboBox_charts_1.SelectedIndex == 0)
                 {
-                    for (int i = 1; i < 11; i++)
+                    for (int i = 1; i < checkbox_for_select_charts.Length; i++)
                     {
                         checkbox_for_select_charts[i].Text = DataTables_for_DataGrids.dtable.Columns[i].ColumnName;
                         checkbox_for_select_charts[i].Visible = true;

@@ -47,8 +47,7 @@ namespace PQA_content
                     chart1.DataBind();
                     
 
-                    // The count of 11 must match the length of checkBox_for_chart_let.
-                    for (int i = 0; i < 11; i++)
+                    for (int i = 0; i < checkBox_for_chart_let.Length; i++)
                     {
                         if (checkBox_for_chart_let[i].Checked)
                         {
@@ -593,7 +592,7 @@ namespace PQA_content
                     chart1.DataSource = DataTables_for_DataGrids.dtable_charts_energy;
                     chart1.DataBind();
 
-                    for (int i = 0; i < 11; i++)
+                    for (int i = 0; i < checkBox_for_chart_let.Length; i++)
                     {
                         if (checkBox_for_chart_let[i].Checked)
                         {
@@ -650,7 +649,7 @@ namespace PQA_content
                     chart1.DataSource = DataTables_for_DataGrids.dtable_charts_energy;
                     chart1.DataBind();
 
-                    for (int i = 0; i < 11; i++)
+                    for (int i = 0; i < checkBox_for_chart_let.Length; i++)
                     {
                         if (checkBox_for_chart_let[i].Checked)
                         {

@@ -363,7 +363,7 @@ namespace PQA_content
 
                 // Both source arrays need at least 24 entries, one per control in the two arrays
                 // above.
-                for (int i = 0; i < 24; i++)
+                for (int i = 0; i < array_textbox_alldays.Length; i++)
                 {
                     array_textbox_alldays[i].Text = ExchangeDataForUI.textBox_alldays_maxload[i];
 
@@ -426,7 +426,7 @@ namespace PQA_content
                     textBox_KU_nd
                 };
 
-                for (int i = 0; i < 14; i++)
+                for (int i = 0; i < textBox_df_Pst_Plt.Length; i++)
                 {
                     textBox_df_Pst_Plt[i].Text = ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU[i].ToString();
                 }
@@ -516,7 +516,7 @@ namespace PQA_content
 
                 for (int i = 0; i < array_textboxes_T.Length; i++)
                 {
-                    for (int j = 0; j < 7; j++)
+                    for (int j = 0; j < array_textboxes_T[i].Length; j++)
                     {
                         array_textboxes_T[i][j].Text = ExchangeDataForUI.array_textbox_T[i][j];
                     }
@@ -572,13 +572,10 @@ namespace PQA_content
                 };
 
                 // The rows differ in length: dips and overvoltages have 6 boxes, interrupts only
-                // 2. max_for keeps j inside the shorter row, so a new box in any row needs this
-                // limit changed with it.
+                // 2. max_for is the length of the row itself, so j stays inside each row.
                 for (int i = 0; i < array_textboxes_U.Length; i++)
                 {
-                    int max_for = 6;
-
-                    if (i == 2)  max_for = 2;
+                    int max_for = array_textboxes_U[i].Length;
 
                     for (int j = 0; j < max_for; j++)
                     {

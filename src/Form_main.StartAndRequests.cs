@@ -378,7 +378,7 @@ namespace PQA_content
                 { checkBox_dialog_read_archive_average5, checkBox_dialog_read_archive_min5, checkBox_dialog_read_archive_max5 }
             };
             int[] full_interval = new int[5];
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < full_interval.Length; i++)
             {
                 full_interval[i] = codes_interval[(checkBoxes_interval[i, 0].Checked ? 1 : 0) + (checkBoxes_interval[i, 1].Checked ? 2 : 0) + (checkBoxes_interval[i, 2].Checked ? 4 : 0)];
             }

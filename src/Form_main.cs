@@ -269,7 +269,7 @@ namespace PQA_content
                                     // one after another. If the stream ends part way, the boxes
                                     // filled so far keep their new values and the rest keep their
                                     // old ones.
-                                    for (int i_cell1 = 1; i_cell1 < 7; i_cell1++)
+                                    for (int i_cell1 = 1; i_cell1 < array_textboxT[i_T].Length; i_cell1++)
                                     {
                                         id_st = binaryReader.ReadInt32();
                                         id_val = binaryReader.ReadInt32();
@@ -307,13 +307,10 @@ namespace PQA_content
                                 {
                                     array_textboxU[i_U][0].Text = val.ToString();
                                     // Dip and overvoltage files give 6 values and the interruption
-                                    // file only 2. This depends on the interruption file being
-                                    // third in filenames_U and on array_interruptU having two boxes.
-                                    int iquantity = 6;
-                                    if (i_U == 2)
-                                    {
-                                        iquantity = 2;
-                                    }
+                                    // file only 2. The count is the length of the file's row of
+                                    // boxes, so the rows of array_textboxU must follow the order of
+                                    // filenames_U, with one box per value.
+                                    int iquantity = array_textboxU[i_U].Length;
                                     for (int i_cell1 = 1; i_cell1 < iquantity; i_cell1++)
                                     {
                                         id_st = binaryReader.ReadInt32();

@@ -738,7 +738,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
             string[] directory_name_for_interval = new string[5] { "first", "second", "third", "fourth", "fifth" };
             if (key_temp_file == "")
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < full_interval.Length; i++)
                 {
                     string key_tablename;
                     //формирование минимум/максимум по каналам, если выбраны соответствующие интервалы
@@ -1290,7 +1290,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
             int index = path_for_save_data.IndexOf("РЕСУРС-PQA");
             string short_filename = path_for_save_data.Substring(index).Split('\\')[0];
             string[] tmp_folders= new string[3] { "003", "004", "005" };
-            for (int i = 0; i != 3; i++)
+            for (int i = 0; i != tmp_folders.Length; i++)
             {
                 try
                 {

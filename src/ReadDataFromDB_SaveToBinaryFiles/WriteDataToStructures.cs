@@ -719,7 +719,7 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
         void WriteDataToStruct_Intervals(string table, int number_fields, int array_size, int aver_min_max, int all_harm_interharm, string filename)
         {
             string[] intervals_type = new string[] { "first", "second", "third", "fourth", "fifth" };
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < intervals_type.Length; i++)
             {
                 // IndexOf == 0 means the table name starts with the ordinal word, and that word
                 // picks folder 1 to 5. If no word matches, no folder is created and the file goes
@@ -734,8 +734,8 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     path_for_save_data = create_folder.Create(false);
 
                     // Three aver_min_max folders (0 to 2) are created, each with three
-                    // all_harm_interharm folders (0 to 2). Values outside 0 to 2 in line 659 would
-                    // point at folders this code never creates.
+                    // all_harm_interharm folders (0 to 2). Values outside 0 to 2 would point at
+                    // folders this code never creates.
                     for (int j = 0; j < 3; j++)
                     {
                         create_folder = new CreateFolder(path_for_save_data, j.ToString());
@@ -796,8 +796,8 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     {
                         bw.Write(item.dt);
                         bw.Write(item.isfull);
-                        for (int i = 0; i < 9; i++) { bw.Write(item.parametrs_0[i]); }
-                        for (int i = 0; i < 9; i++) { bw.Write(item.parametrs_1[i]); }
+                        for (int i = 0; i < item.parametrs_0.Length; i++) { bw.Write(item.parametrs_0[i]); }
+                        for (int i = 0; i < item.parametrs_1.Length; i++) { bw.Write(item.parametrs_1[i]); }
                     }
                 }
             }
@@ -924,8 +924,8 @@ namespace PQA_content.ReadDataFromDB_SaveToBinaryFiles
                     {
                         bw.Write(item.dt);
                         bw.Write(item.isfull);
-                        for (int i = 0; i < 9; i++) { bw.Write(item.parametrs_0[i]); }
-                        for (int i = 0; i < 9; i++) { bw.Write(item.parametrs_1[i]); }
+                        for (int i = 0; i < item.parametrs_0.Length; i++) { bw.Write(item.parametrs_0[i]); }
+                        for (int i = 0; i < item.parametrs_1.Length; i++) { bw.Write(item.parametrs_1[i]); }
                     }
                 }
             }

@@ -397,7 +397,7 @@ namespace PQA_content.ReadDataFromFiles
                     string[] end_time = new string[24];
                     int[] enable = new int[24];
 
-                    for (int i = 0; i < 24; i++)
+                    for (int i = 0; i < winter_summer.Length; i++)
                     {
                         winter_summer[i] = readStreamPart4.ReadInt32();
                         week_weekend[i] = readStreamPart4.ReadInt32();
@@ -415,7 +415,7 @@ namespace PQA_content.ReadDataFromFiles
                     // with the slot number 1 to 4 giving the place in the group. For summer, day
                     // type 2, slot 3 this is 3 - 1 + 16 = 18. Records with other codes are
                     // skipped, and a later record for the same slot overwrites an earlier one.
-                    for (int i = 0; i < 24; i++)
+                    for (int i = 0; i < winter_summer.Length; i++)
                     {
                         if (winter_summer[i] == 0)
                         {
@@ -555,16 +555,16 @@ namespace PQA_content.ReadDataFromFiles
                     int[] winter_summer = new int[10];
                     int[] week_weekend = new int[10];
                     ExchangeDataForUI.bU = new float[10][];
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < ExchangeDataForUI.bU.Length; i++)
                     {
                         ExchangeDataForUI.bU[i] = new float[32];
                     }
 
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < ExchangeDataForUI.bU.Length; i++)
                     {
                         winter_summer[i] = readStreamPart8.ReadInt32();
                         week_weekend[i] = readStreamPart8.ReadInt32();
-                        for (int j = 0; j < 32; j++)
+                        for (int j = 0; j < ExchangeDataForUI.bU[i].Length; j++)
                         {
                             ExchangeDataForUI.bU[i][j] = readStreamPart8.ReadSingle();
                         }
@@ -586,27 +586,27 @@ namespace PQA_content.ReadDataFromFiles
                     ExchangeDataForUI.kuih_limitupper = new float[50];
                     ExchangeDataForUI.kuih_normalupper = new float[50];
 
-                    for (int i = 0; i < 14; i++)
+                    for (int i = 0; i < ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU.Length; i++)
                     {
                         ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU[i] = readStreamPart9.ReadSingle();
                     }
 
-                    for (int i = 0; i < 49; i++)
+                    for (int i = 0; i < ExchangeDataForUI.kun_limitupper.Length; i++)
                     {
                         ExchangeDataForUI.kun_limitupper[i] = readStreamPart9.ReadSingle();
                     }
 
-                    for (int i = 0; i < 49; i++)
+                    for (int i = 0; i < ExchangeDataForUI.kun_normalupper.Length; i++)
                     {
                         ExchangeDataForUI.kun_normalupper[i] = readStreamPart9.ReadSingle();
                     }
 
-                    for (int i = 0; i < 50; i++)
+                    for (int i = 0; i < ExchangeDataForUI.kuih_limitupper.Length; i++)
                     {
                         ExchangeDataForUI.kuih_limitupper[i] = readStreamPart9.ReadSingle();
                     }
 
-                    for (int i = 0; i < 50; i++)
+                    for (int i = 0; i < ExchangeDataForUI.kuih_normalupper.Length; i++)
                     {
                         ExchangeDataForUI.kuih_normalupper[i] = readStreamPart9.ReadSingle();
                     }

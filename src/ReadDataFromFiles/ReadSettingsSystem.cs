@@ -401,7 +401,7 @@ namespace PQA_content.ReadDataFromFiles
                     string[] start_time = new string[24];
                     string[] end_time = new string[24];
                     int[] maxload_utilized = new int[24];
-                    for (int i = 0; i < 24; i++)
+                    for (int i = 0; i < status.Length; i++)
                     {
                         status[i] = fs.ReadInt32();
                         type[i] = fs.ReadInt32();
@@ -413,7 +413,7 @@ namespace PQA_content.ReadDataFromFiles
                     //соответствие == -> меняет
                     ExchangeDataForUI.textBox_alldays_maxload = new string[24] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
                     ExchangeDataForUI.checkBox_alldays_maxload = new bool[24];
-                    for(int x=0;x<24;x++)
+                    for(int x=0;x<status.Length;x++)
                     {
                         if(status[x]==0)
                         {
@@ -543,15 +543,15 @@ namespace PQA_content.ReadDataFromFiles
                     int[] A = new int[10];
                     int[] B = new int[10];
                     ExchangeDataForUI.bU = new float[10][];
-                    for(int rr=0;rr<10;rr++)
+                    for(int rr=0;rr<ExchangeDataForUI.bU.Length;rr++)
                     {
                         ExchangeDataForUI.bU[rr] = new float[32];
                     }
-                    for(int uu=0;uu<10;uu++)
+                    for(int uu=0;uu<ExchangeDataForUI.bU.Length;uu++)
                     {
                         A[uu] = fs.ReadInt32();
                         B[uu] = fs.ReadInt32();
-                        for(int yy=0;yy<32;yy++)
+                        for(int yy=0;yy<ExchangeDataForUI.bU[uu].Length;yy++)
                         {
                             ExchangeDataForUI.bU[uu][yy] = fs.ReadSingle();
                         }
@@ -569,23 +569,23 @@ namespace PQA_content.ReadDataFromFiles
                     ExchangeDataForUI.kun_normalupper = new float[49];
                     ExchangeDataForUI.kuih_limitupper = new float[50];
                     ExchangeDataForUI.kuih_normalupper = new float[50];
-                    for (int yy = 0;yy<14;yy++)
+                    for (int yy = 0;yy<ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU.Length;yy++)
                     {
                         ExchangeDataForUI.df_Pst_Plt_K0U_K2U_KU[yy] = fs.ReadSingle();
                     }
-                    for (int cc = 0; cc<49;cc++)
+                    for (int cc = 0; cc<ExchangeDataForUI.kun_limitupper.Length;cc++)
                     {
                         ExchangeDataForUI.kun_limitupper[cc] = fs.ReadSingle();
                     }
-                    for (int cc = 0; cc<49;cc++)
+                    for (int cc = 0; cc<ExchangeDataForUI.kun_normalupper.Length;cc++)
                     {
                         ExchangeDataForUI.kun_normalupper[cc] = fs.ReadSingle();
                     }
-                    for (int cc = 0; cc<50;cc++)
+                    for (int cc = 0; cc<ExchangeDataForUI.kuih_limitupper.Length;cc++)
                     {
                         ExchangeDataForUI.kuih_limitupper[cc] = fs.ReadSingle();
                     }
-                    for (int cc = 0; cc<50;cc++)
+                    for (int cc = 0; cc<ExchangeDataForUI.kuih_normalupper.Length;cc++)
                     {
                         ExchangeDataForUI.kuih_normalupper[cc] = fs.ReadSingle();
                     }
