@@ -8,12 +8,10 @@ namespace PQA_content.ReadDataFromFiles
     {
         public void Read()
         {
-            try
             {
                 // Every file read below is opened by a fixed name under the \001 subfolder of the
-                // session directory; a missing file or a short read throws, and the outer catch
-                // passes it on to the caller, so fields after the failing file keep their earlier
-                // values.
+                // session directory; a missing file or a short read throws to the caller, so
+                // fields after the failing file keep their earlier values.
                 Paths.path_and_part_filename = Paths.path_for_open_data + @"\001\0000.ds";
 
                 int version1;
@@ -686,10 +684,6 @@ namespace PQA_content.ReadDataFromFiles
                     ExchangeDataForUI.dt_stop = readStreamPart2.ReadString();
                 }
 
-            }
-            catch (System.Exception)
-            {
-                throw;
             }
 
         }

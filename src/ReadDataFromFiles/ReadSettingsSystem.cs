@@ -16,7 +16,6 @@ namespace PQA_content.ReadDataFromFiles
             // Files are read one after another in this fixed order. An exception in any of them
             // goes on to the caller, which shows its error message; fields set by earlier files
             // keep their new values and later files are skipped.
-            try
             {
                 //версия данных'0000'
                 Paths.path_and_part_filename = Paths.path_for_open_data + "\\001\\0000.ds";
@@ -699,7 +698,6 @@ namespace PQA_content.ReadDataFromFiles
                 }
 
             }
-            catch (Exception) { throw; }
 
         }
 

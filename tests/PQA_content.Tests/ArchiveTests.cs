@@ -249,6 +249,7 @@ namespace PQA_content.Tests
                 FormHost.Click(form, "ToolStripMenuItem_fileswork_Click");
                 SystemDataTests.ReadSystemData(form, 0);
                 ReadArchive(form, false, false, 1, 1);
+                // the data folder is named to the second
                 System.Threading.Thread.Sleep(1000);
                 SystemDataTests.ReadSystemData(form, 0);
                 ReadArchive(form, false, false, 2, 2);
