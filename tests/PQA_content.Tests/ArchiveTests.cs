@@ -122,6 +122,14 @@ namespace PQA_content.Tests
                 FormHost.Get<CheckBox>(form, "checkBox_Kq_statistics_U").Checked = true;
                 grid = Show(form, 0);
                 Assert.Equal("Kq A‚ %", grid.Columns[2].HeaderText);
+
+                // Pst: the largest value 1.001 (statistic 2, C) is under Pst's upper limit 1.38, not red
+                FormHost.Get<CheckBox>(form, "checkBox_Kq_statistics_U").Checked = false;
+                FormHost.Get<TabControl>(form, "tabControl_archive_data_statistics").SelectedIndex = 4;
+                FormHost.Get<ComboBox>(form, "comboBox_select_parametrs_statistics_flickers").SelectedIndex = 0;
+                grid = Show(form, 0);
+                Assert.Equal("1.001", grid.Rows[9].Cells[3].FormattedValue);
+                Assert.NotEqual(System.Drawing.Color.Red, grid.Rows[9].Cells[3].Style.ForeColor);
             }
         }
 
