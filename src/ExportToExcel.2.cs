@@ -697,7 +697,6 @@ namespace PQA_content
         //Экспорт архивных данных
         void ExportArchiveData(int _position_list_id_export_statistics)
         {
-            try
             {
                 int last_row = 0;
                 int step = _position_list_id_export_statistics * 531;
@@ -1234,9 +1233,6 @@ namespace PQA_content
                     List_BistrIzmenZnach.Cells[last_row + 1, 4]
                     .LoadFromDataTable(dt_final, false);
                 }
-            }
-            catch(Exception)
-            {
             }
         }
         //копирование диапозонов ячеек для определенных листов эксель

@@ -773,12 +773,11 @@ namespace PQA_content
 
         /// <summary>
         /// Appends the archive data between the statistic's start and end dates to the data sheets,
-        /// below their last used row. Any exception ends this part for the statistic without a
-        /// message.
+        /// below their last used row. An exception reaches the caller's catch, which shows an error
+        /// and saves no report. A missing day file throws nothing here: its reader returns no rows.
         /// </summary>
         private void ExportArchiveData(int _position_list_id_export_statistics)
         {
-            try
             {
                 int itog_count_stand;
                 int add_ind_list_id_export_statistics = 531 * _position_list_id_export_statistics;
@@ -1384,16 +1383,11 @@ namespace PQA_content
                     list_tok.Cells[itog_count_stand + 1, 12].LoadFromDataTable(dtable_, false);
                 }
                 // The raw interval selectors in column 17 are blanked only after every
-                // ReadIntervals call above has read them. If an exception jumps to the catch
-                // first, they stay in the saved report.
+                // ReadIntervals call above has read them.
                 list_pqe.Cells[17 + add_ind_list_id_export_statistics, 17].Value = "";
                 list_pqe.Cells[18 + add_ind_list_id_export_statistics, 17].Value = "";
                 list_pqe.Cells[19 + add_ind_list_id_export_statistics, 17].Value = "";
                 list_pqe.Cells[20 + add_ind_list_id_export_statistics, 17].Value = "";
-                return;
-            }
-            catch (Exception)
-            {
                 return;
             }
         }
